@@ -496,4 +496,20 @@ namespace Axvg
     public delegate void _IvgctrlEvents_OnCommandEventHandler(object sender, _IvgctrlEvents_OnCommandEvent e);
     
     public delegate void _IvgctrlEvents_OnAddUnitEventHandler(object sender, _IvgctrlEvents_OnAddUnitEvent e);
+    
+    public delegate void _IvgctrlEvents_OnDeleteUnitEventHandler(object sender, _IvgctrlEvents_OnDeleteUnitEvent e);
+    
+    public delegate void _IvgctrlEvents_OnMouseWheelEventHandler(object sender, _IvgctrlEvents_OnMouseWheelEvent e);
+    
+    public delegate void _IvgctrlEvents_OnMouseMoveEventHandler(object sender, _IvgctrlEvents_OnMouseMoveEvent e);
+    
+    public delegate void _IvgctrlEvents_OnLButtonDownEventHandler(object sender, _IvgctrlEvents_OnLButtonDownEvent e);
+    
+    public delegate void _IvgctrlEvents_OnLButtonUpEventHandler(object sender, _IvgctrlEvents_OnLButtonUpEvent e);
+    
+    public delegate void _IvgctrlEvents_OnRButtonDownEventHandler(object sender, _IvgctrlEvents_OnRButtonDownEvent e);
+    
+    public delegate void _IvgctrlEvents_OnRButtonUpEventHandler(object sender, _IvgctrlEvents_OnRButtonUpEvent e);
+    
+    public delegate void _IvgctrlEvents_OnDropFileEventHandler(object sender, _IvgctrlEvents_OnDropFileEvent e);
 }

@@ -40,7 +40,7 @@ namespace csharpdemo
       Sheet sheet2 = ((Ivg)((IUnit)vg1.vg.ActiveSheet.UnitByName("SubWindow4")).GetPropertyValue("Doc")).ActiveSheet;
 
       // Copies the whole of sheet1 into sheet2 as one unit, which then becomes the only selection.
-      IUnit u = (IUnit)sheet2.CopyUnit( sheet1 );
+      Unit u = sheet2.CopyUnit( sheet1 );
       ((IGroup)((Ivg)sheet2.Owner).Selection).Clear();
       ((IGroup)((Ivg)sheet2.Owner).Selection).Add( u );	
       

@@ -217,5 +217,39 @@ namespace vg {
         [DispId(118)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         bool IsSelected();
+        
+        [DispId(2)]
+        string Name { [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(3)]
+        string Type { [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(4)]
+        double Left { get; }
+        [DispId(5)]
+        double Top { get; }
+        [DispId(6)]
+        double Right { get; }
+        [DispId(7)]
+        double Bottom { get; }
+        [DispId(8)]
+        double Width { get; }
+        [DispId(9)]
+        double Height { get; set; }
+        [DispId(10)]
+        double Angle { get; set; }
+        [DispId(11)]
+        object Parent { [return: MarshalAs(UnmanagedType.IDispatch)] get; }
+        [DispId(12)]
+        object Owner { [return: MarshalAs(UnmanagedType.IDispatch)] get; }
+        [DispId(13)]
+        string Lib { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(14)]
+        bool ShowHint { get; set; }
+        [DispId(15)]
+        int Protect { get; set; }
+    }
+    
+    [ComImport, Guid("465BBD3B-50E1-11D7-8803-00E09876BB62"), CoClass(typeof(UnitClass))]
+    public interface Unit : IUnit
+    {
     }
 }

@@ -191,5 +191,21 @@ namespace vg
         void Free();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6b)]
         void Close([In] int ModalResult);
+        [DispId(7)]
+        Sheet ActiveSheet { [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(8)]
+        Group Selection { [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(13)]
+        string FileName { [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(0x13)]
+        int Coordinate { get; set; }
+        [DispId(0x14)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        Sheet get_Sheets([In] int Index);
+    }
+
+    [ComImport, Guid("465BBD41-50E1-11D7-8803-00E09876BB62"), CoClass(typeof(vgClass))]
+    public interface vg : Ivg
+    {
     }
 }

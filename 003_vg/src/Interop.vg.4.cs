@@ -137,6 +137,34 @@ namespace vg
         public virtual extern bool IsCombined();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(118)]
         public virtual extern bool IsSelected();
+        [DispId(2)]
+        public virtual extern string Name { [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(3)]
+        public virtual extern string Type { [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(4)]
+        public virtual extern double Left { get; }
+        [DispId(5)]
+        public virtual extern double Top { get; }
+        [DispId(6)]
+        public virtual extern double Right { get; }
+        [DispId(7)]
+        public virtual extern double Bottom { get; }
+        [DispId(8)]
+        public virtual extern double Width { get; }
+        [DispId(9)]
+        public virtual extern double Height { get; set; }
+        [DispId(10)]
+        public virtual extern double Angle { get; set; }
+        [DispId(11)]
+        public virtual extern object Parent { [return: MarshalAs(UnmanagedType.IDispatch)] get; }
+        [DispId(12)]
+        public virtual extern object Owner { [return: MarshalAs(UnmanagedType.IDispatch)] get; }
+        [DispId(13)]
+        public virtual extern string Lib { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(14)]
+        public virtual extern bool ShowHint { get; set; }
+        [DispId(15)]
+        public virtual extern int Protect { get; set; }
     }
 
     /// <summary>
@@ -207,6 +235,28 @@ namespace vg
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(17)]
         void OnDropFile([In, MarshalAs(UnmanagedType.BStr)] string AFileName);
+    }
+
+    [ComEventInterface(typeof(_IvgctrlEvents), typeof(_IvgctrlEvents_EventProvider)), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface _IvgctrlEvents_Event
+    {
+        event _IvgctrlEvents_OnCommandEventHandler OnCommand;
+        event _IvgctrlEvents_OnSelectChangeEventHandler OnSelectChange;
+        event _IvgctrlEvents_OnModifyChangeEventHandler OnModifyChange;
+        event _IvgctrlEvents_OnSheetChangeEventHandler OnSheetChange;
+        event _IvgctrlEvents_OnZoomChangeEventHandler OnZoomChange;
+        event _IvgctrlEvents_OnScrollEventHandler OnScroll;
+        event _IvgctrlEvents_OnAddUnitEventHandler OnAddUnit;
+        event _IvgctrlEvents_OnDeleteUnitEventHandler OnDeleteUnit;
+        event _IvgctrlEvents_OnClickEventHandler OnClick;
+        event _IvgctrlEvents_OnDblClickEventHandler OnDblClick;
+        event _IvgctrlEvents_OnMouseWheelEventHandler OnMouseWheel;
+        event _IvgctrlEvents_OnMouseMoveEventHandler OnMouseMove;
+        event _IvgctrlEvents_OnLButtonDownEventHandler OnLButtonDown;
+        event _IvgctrlEvents_OnLButtonUpEventHandler OnLButtonUp;
+        event _IvgctrlEvents_OnRButtonDownEventHandler OnRButtonDown;
+        event _IvgctrlEvents_OnRButtonUpEventHandler OnRButtonUp;
+        event _IvgctrlEvents_OnDropFileEventHandler OnDropFile;
     }
 
     /// <summary>

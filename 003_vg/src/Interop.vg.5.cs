@@ -173,6 +173,17 @@ namespace vg {
         public virtual extern void Free();
         [DispIdAttribute(107)]
         public virtual extern void Close([InAttribute()] int ModalResult);
+        [DispId(7)]
+        public virtual extern Sheet ActiveSheet { [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(8)]
+        public virtual extern Group Selection { [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(13)]
+        public virtual extern string FileName { [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(0x13)]
+        public virtual extern int Coordinate { get; set; }
+        [DispId(0x14)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern Sheet get_Sheets([In] int Index);
     }
     
     /// <summary>
@@ -209,5 +220,26 @@ namespace vg {
         /// </summary>
         [DispIdAttribute(6)]
         public virtual extern void AddFunction([InAttribute()] [MarshalAsAttribute(UnmanagedType.BStr)] String Name, [InAttribute()] [MarshalAsAttribute(UnmanagedType.BStr)] String Params, [InAttribute()] int Ret, [InAttribute()] [ComAliasNameAttribute("vg.INT_PTR")] int Proc);
+        [DispId(1)]
+        public virtual extern string DefaultPath { [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(2)]
+        public virtual extern vg vg { [return: MarshalAs(UnmanagedType.Interface)] get; }
+        public virtual extern event _IvgctrlEvents_OnCommandEventHandler OnCommand;
+        public virtual extern event _IvgctrlEvents_OnSelectChangeEventHandler OnSelectChange;
+        public virtual extern event _IvgctrlEvents_OnModifyChangeEventHandler OnModifyChange;
+        public virtual extern event _IvgctrlEvents_OnSheetChangeEventHandler OnSheetChange;
+        public virtual extern event _IvgctrlEvents_OnZoomChangeEventHandler OnZoomChange;
+        public virtual extern event _IvgctrlEvents_OnScrollEventHandler OnScroll;
+        public virtual extern event _IvgctrlEvents_OnAddUnitEventHandler OnAddUnit;
+        public virtual extern event _IvgctrlEvents_OnDeleteUnitEventHandler OnDeleteUnit;
+        public virtual extern event _IvgctrlEvents_OnClickEventHandler OnClick;
+        public virtual extern event _IvgctrlEvents_OnDblClickEventHandler OnDblClick;
+        public virtual extern event _IvgctrlEvents_OnMouseWheelEventHandler OnMouseWheel;
+        public virtual extern event _IvgctrlEvents_OnMouseMoveEventHandler OnMouseMove;
+        public virtual extern event _IvgctrlEvents_OnLButtonDownEventHandler OnLButtonDown;
+        public virtual extern event _IvgctrlEvents_OnLButtonUpEventHandler OnLButtonUp;
+        public virtual extern event _IvgctrlEvents_OnRButtonDownEventHandler OnRButtonDown;
+        public virtual extern event _IvgctrlEvents_OnRButtonUpEventHandler OnRButtonUp;
+        public virtual extern event _IvgctrlEvents_OnDropFileEventHandler OnDropFile;
     }
 }

@@ -218,16 +218,16 @@ namespace vg
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialName]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        vg.Unit get_Units([System.Runtime.InteropServices.InAttribute()] int Index);
+        Unit get_Units([System.Runtime.InteropServices.InAttribute()] int Index);
         
         [System.Runtime.InteropServices.DispIdAttribute(115)]
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        vg.Unit UnitByName([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string Name);
+        Unit UnitByName([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string Name);
         
         [System.Runtime.InteropServices.DispIdAttribute(116)]
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
-        int FindUnit([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] vg.Unit AUnit);
+        int FindUnit([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] Unit AUnit);
         
         [System.Runtime.InteropServices.DispIdAttribute(117)]
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
@@ -255,7 +255,7 @@ namespace vg
         [System.Runtime.InteropServices.DispIdAttribute(260)]
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        vg.Unit AddUnit([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object Lib, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string ClassName);
+        Unit AddUnit([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object Lib, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string ClassName);
         
         /// <summary>
         /// The source unit is passed as IDispatch rather than as the Unit interface, unlike
@@ -264,11 +264,11 @@ namespace vg
         [System.Runtime.InteropServices.DispIdAttribute(261)]
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        vg.Unit CopyUnit([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object AUnit);
+        Unit CopyUnit([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object AUnit);
         
         [System.Runtime.InteropServices.DispIdAttribute(262)]
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
-        void DeleteUnit([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] vg.Unit AUnit);
+        void DeleteUnit([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] Unit AUnit);
         
         /// <summary>
         /// Indexed getter for groups; see get_LinkFoots.
@@ -277,25 +277,25 @@ namespace vg
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialName]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        vg.Group get_Groups([System.Runtime.InteropServices.InAttribute()] int Index);
+        Group get_Groups([System.Runtime.InteropServices.InAttribute()] int Index);
         
         [System.Runtime.InteropServices.DispIdAttribute(265)]
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        vg.Group GroupByName([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string Name);
+        Group GroupByName([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string Name);
         
         [System.Runtime.InteropServices.DispIdAttribute(266)]
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
-        int FindGroup([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] vg.Group Group);
+        int FindGroup([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] Group Group);
         
         [System.Runtime.InteropServices.DispIdAttribute(267)]
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        vg.Group CopyGroup([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] vg.Group Group);
+        Group CopyGroup([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] Group Group);
         
         [System.Runtime.InteropServices.DispIdAttribute(268)]
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
-        void DeleteGroup([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] vg.Group Group);
+        void DeleteGroup([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] Group Group);
         
         /// <summary>
         /// This joins two units. LinkFootA and LinkFootB name the link points on LinkA and LinkB
@@ -303,7 +303,7 @@ namespace vg
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(269)]
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
-        void SetLink([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] vg.Unit LinkA, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] vg.Unit LinkB, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string LinkFootA, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string LinkFootB);
+        void SetLink([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] Unit LinkA, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] Unit LinkB, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string LinkFootA, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string LinkFootB);
         
         /// <summary>
         /// ExceptUnit is passed as IDispatch; a null reference is marshalled as a null interface
@@ -312,7 +312,18 @@ namespace vg
         [System.Runtime.InteropServices.DispIdAttribute(270)]
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        vg.Unit UnitAtCursor([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object ExceptUnit);
+        Unit UnitAtCursor([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object ExceptUnit);
+        
+        [DispId(2)]
+        string Name { [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(12)]
+        object Owner { [return: MarshalAs(UnmanagedType.IDispatch)] get; }
+        [DispId(11)]
+        object Parent { [return: MarshalAs(UnmanagedType.IDispatch)] get; }
+        [DispId(10)]
+        double Angle { get; set; }
+        [DispId(113)]
+        int UnitCount { get; }
         
         /// <summary>
         /// The x and y coordinates are passed in by value and are not changed. ExceptUnit is passed
@@ -321,7 +332,12 @@ namespace vg
         [System.Runtime.InteropServices.DispIdAttribute(271)]
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        vg.Unit UnitAtPoint([System.Runtime.InteropServices.InAttribute()] double x, [System.Runtime.InteropServices.InAttribute()] double y, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object ExceptUnit);
+        Unit UnitAtPoint([System.Runtime.InteropServices.InAttribute()] double x, [System.Runtime.InteropServices.InAttribute()] double y, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object ExceptUnit);
+    }
+    
+    [ComImport, Guid("465BBD3D-50E1-11D7-8803-00E09876BB62"), CoClass(typeof(SheetClass))]
+    public interface Sheet : ISheet
+    {
     }
     
     /// <summary>
@@ -345,19 +361,30 @@ namespace vg
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(13)]
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
-        int FindUnit([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] vg.Unit AUnit);
+        int FindUnit([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] Unit AUnit);
         
         [System.Runtime.InteropServices.DispIdAttribute(14)]
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
-        void Add([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] vg.Unit AUnit);
+        void Add([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] Unit AUnit);
         
         [System.Runtime.InteropServices.DispIdAttribute(15)]
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
-        void Remove([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] vg.Unit AUnit);
+        void Remove([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] Unit AUnit);
         
         [System.Runtime.InteropServices.DispIdAttribute(16)]
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
         void Clear();
+        
+        [DispId(2)]
+        int UnitCount { get; }
+        [DispId(3)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        Unit get_Units([In] int Index);
+    }
+    
+    [ComImport, Guid("465BBD3F-50E1-11D7-8803-00E09876BB62"), CoClass(typeof(GroupClass))]
+    public interface Group : IGroup
+    {
     }
     
     /// <summary>
@@ -369,7 +396,7 @@ namespace vg
     [System.Runtime.InteropServices.GuidAttribute("465BBD40-50E1-11D7-8803-00E09876BB62")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    public class GroupClass : vg.IGroup, vg.Group
+    public class GroupClass : IGroup, Group
     {
         
         [System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -379,15 +406,15 @@ namespace vg
         
         [System.Runtime.InteropServices.DispIdAttribute(13)]
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern int FindUnit([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] vg.Unit AUnit);
+        public virtual extern int FindUnit([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] Unit AUnit);
         
         [System.Runtime.InteropServices.DispIdAttribute(14)]
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void Add([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] vg.Unit AUnit);
+        public virtual extern void Add([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] Unit AUnit);
         
         [System.Runtime.InteropServices.DispIdAttribute(15)]
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void Remove([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] vg.Unit AUnit);
+        public virtual extern void Remove([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] Unit AUnit);
         
         /// <summary>
         /// Clear takes no arguments and returns nothing.
@@ -395,6 +422,12 @@ namespace vg
         [System.Runtime.InteropServices.DispIdAttribute(16)]
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Clear();
+        
+        [DispId(2)]
+        public virtual extern int UnitCount { get; }
+        [DispId(3)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern Unit get_Units([In] int Index);
     }
 }
 

@@ -1,6 +1,6 @@
 namespace vg
 {
-    internal sealed partial class _IvgctrlEvents_EventProvider : vg._IvgctrlEvents_Event, System.IDisposable
+    internal sealed partial class _IvgctrlEvents_EventProvider : _IvgctrlEvents_Event, System.IDisposable
     {
         /// <summary>
         /// Set once by the constructor and never cleared here. Init asks it for a connection point
@@ -46,11 +46,11 @@ namespace vg
         /// twice therefore gives two subscriptions and two calls per event, and each remove undoes
         /// only one.
         /// </summary>
-        public event vg._IvgctrlEvents_OnCommandEventHandler OnCommand
+        public event _IvgctrlEvents_OnCommandEventHandler OnCommand
         {
             add
             {
-                vg._IvgctrlEvents_SinkHelper sinkHelper = null;
+                _IvgctrlEvents_SinkHelper sinkHelper = null;
                 int cookie = 0;
                 bool success = false;
                 try
@@ -64,7 +64,7 @@ namespace vg
                     {
                         Init();
                     }
-                    sinkHelper = new vg._IvgctrlEvents_SinkHelper();
+                    sinkHelper = new _IvgctrlEvents_SinkHelper();
                     cookie = 0;
                     // The sink is advised before it is listed. If Advise throws, nothing is
                     // recorded and the finally block still releases the lock.
@@ -103,7 +103,7 @@ namespace vg
                         int count = m_aEventSinkHelpers.Count;
                         for (int index = 0; index < count; index++)
                         {
-                            vg._IvgctrlEvents_SinkHelper sinkHelper = (vg._IvgctrlEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            _IvgctrlEvents_SinkHelper sinkHelper = (_IvgctrlEvents_SinkHelper)m_aEventSinkHelpers[index];
                             // Matching is by delegate equality on this event's field only. A null
                             // value matches no helper.
                             if (sinkHelper.m_OnCommandDelegate != null && sinkHelper.m_OnCommandDelegate.Equals(value))
@@ -148,11 +148,11 @@ namespace vg
         /// This follows the OnCommand rules and shares its list. While one OnSelectChange handler
         /// remains, removing every OnCommand handler leaves the connection open.
         /// </summary>
-        public event vg._IvgctrlEvents_OnSelectChangeEventHandler OnSelectChange
+        public event _IvgctrlEvents_OnSelectChangeEventHandler OnSelectChange
         {
             add
             {
-                vg._IvgctrlEvents_SinkHelper sinkHelper = null;
+                _IvgctrlEvents_SinkHelper sinkHelper = null;
                 int cookie = 0;
                 bool success = false;
                 try
@@ -162,7 +162,7 @@ namespace vg
                     {
                         Init();
                     }
-                    sinkHelper = new vg._IvgctrlEvents_SinkHelper();
+                    sinkHelper = new _IvgctrlEvents_SinkHelper();
                     cookie = 0;
                     m_ConnectionPoint.Advise(sinkHelper, out cookie);
                     sinkHelper.m_dwCookie = cookie;
@@ -190,7 +190,7 @@ namespace vg
                         int count = m_aEventSinkHelpers.Count;
                         for (int index = 0; index < count; index++)
                         {
-                            vg._IvgctrlEvents_SinkHelper sinkHelper = (vg._IvgctrlEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            _IvgctrlEvents_SinkHelper sinkHelper = (_IvgctrlEvents_SinkHelper)m_aEventSinkHelpers[index];
                             if (sinkHelper.m_OnSelectChangeDelegate != null && sinkHelper.m_OnSelectChangeDelegate.Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
@@ -222,11 +222,11 @@ namespace vg
         /// Every add for OnModifyChange costs one Advise call and one cookie on the control's
         /// connection point.
         /// </summary>
-        public event vg._IvgctrlEvents_OnModifyChangeEventHandler OnModifyChange
+        public event _IvgctrlEvents_OnModifyChangeEventHandler OnModifyChange
         {
             add
             {
-                vg._IvgctrlEvents_SinkHelper sinkHelper = null;
+                _IvgctrlEvents_SinkHelper sinkHelper = null;
                 int cookie = 0;
                 bool success = false;
                 try
@@ -236,7 +236,7 @@ namespace vg
                     {
                         Init();
                     }
-                    sinkHelper = new vg._IvgctrlEvents_SinkHelper();
+                    sinkHelper = new _IvgctrlEvents_SinkHelper();
                     cookie = 0;
                     m_ConnectionPoint.Advise(sinkHelper, out cookie);
                     sinkHelper.m_dwCookie = cookie;
@@ -262,7 +262,7 @@ namespace vg
                         int count = m_aEventSinkHelpers.Count;
                         for (int index = 0; index < count; index++)
                         {
-                            vg._IvgctrlEvents_SinkHelper sinkHelper = (vg._IvgctrlEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            _IvgctrlEvents_SinkHelper sinkHelper = (_IvgctrlEvents_SinkHelper)m_aEventSinkHelpers[index];
                             // The null check comes first, so helpers belonging to other events are
                             // passed over without calling Equals.
                             if (sinkHelper.m_OnModifyChangeDelegate != null && sinkHelper.m_OnModifyChangeDelegate.Equals(value))
@@ -296,11 +296,11 @@ namespace vg
         /// The same lazy connect applies here: adding an OnSheetChange handler first causes the
         /// connection point lookup.
         /// </summary>
-        public event vg._IvgctrlEvents_OnSheetChangeEventHandler OnSheetChange
+        public event _IvgctrlEvents_OnSheetChangeEventHandler OnSheetChange
         {
             add
             {
-                vg._IvgctrlEvents_SinkHelper sinkHelper = null;
+                _IvgctrlEvents_SinkHelper sinkHelper = null;
                 int cookie = 0;
                 bool success = false;
                 try
@@ -310,7 +310,7 @@ namespace vg
                     {
                         Init();
                     }
-                    sinkHelper = new vg._IvgctrlEvents_SinkHelper();
+                    sinkHelper = new _IvgctrlEvents_SinkHelper();
                     cookie = 0;
                     m_ConnectionPoint.Advise(sinkHelper, out cookie);
                     sinkHelper.m_dwCookie = cookie;
@@ -336,7 +336,7 @@ namespace vg
                         int count = m_aEventSinkHelpers.Count;
                         for (int index = 0; index < count; index++)
                         {
-                            vg._IvgctrlEvents_SinkHelper sinkHelper = (vg._IvgctrlEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            _IvgctrlEvents_SinkHelper sinkHelper = (_IvgctrlEvents_SinkHelper)m_aEventSinkHelpers[index];
                             // Removing an OnSheetChange handler that is not listed leaves the list
                             // and the connection untouched.
                             if (sinkHelper.m_OnSheetChangeDelegate != null && sinkHelper.m_OnSheetChangeDelegate.Equals(value))
@@ -368,11 +368,11 @@ namespace vg
         /// Adding the same OnZoomChange handler twice makes two sinks. Two removes are needed
         /// before it stops being called.
         /// </summary>
-        public event vg._IvgctrlEvents_OnZoomChangeEventHandler OnZoomChange
+        public event _IvgctrlEvents_OnZoomChangeEventHandler OnZoomChange
         {
             add
             {
-                vg._IvgctrlEvents_SinkHelper sinkHelper = null;
+                _IvgctrlEvents_SinkHelper sinkHelper = null;
                 int cookie = 0;
                 bool success = false;
                 try
@@ -382,7 +382,7 @@ namespace vg
                     {
                         Init();
                     }
-                    sinkHelper = new vg._IvgctrlEvents_SinkHelper();
+                    sinkHelper = new _IvgctrlEvents_SinkHelper();
                     cookie = 0;
                     m_ConnectionPoint.Advise(sinkHelper, out cookie);
                     sinkHelper.m_dwCookie = cookie;
@@ -408,7 +408,7 @@ namespace vg
                         int count = m_aEventSinkHelpers.Count;
                         for (int index = 0; index < count; index++)
                         {
-                            vg._IvgctrlEvents_SinkHelper sinkHelper = (vg._IvgctrlEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            _IvgctrlEvents_SinkHelper sinkHelper = (_IvgctrlEvents_SinkHelper)m_aEventSinkHelpers[index];
                             if (sinkHelper.m_OnZoomChangeDelegate != null && sinkHelper.m_OnZoomChangeDelegate.Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
@@ -440,11 +440,11 @@ namespace vg
         /// An OnScroll handler counts toward the shared list like any other and keeps the
         /// connection alive on its own.
         /// </summary>
-        public event vg._IvgctrlEvents_OnScrollEventHandler OnScroll
+        public event _IvgctrlEvents_OnScrollEventHandler OnScroll
         {
             add
             {
-                vg._IvgctrlEvents_SinkHelper sinkHelper = null;
+                _IvgctrlEvents_SinkHelper sinkHelper = null;
                 int cookie = 0;
                 bool success = false;
                 try
@@ -454,7 +454,7 @@ namespace vg
                     {
                         Init();
                     }
-                    sinkHelper = new vg._IvgctrlEvents_SinkHelper();
+                    sinkHelper = new _IvgctrlEvents_SinkHelper();
                     cookie = 0;
                     m_ConnectionPoint.Advise(sinkHelper, out cookie);
                     sinkHelper.m_dwCookie = cookie;
@@ -480,7 +480,7 @@ namespace vg
                         int count = m_aEventSinkHelpers.Count;
                         for (int index = 0; index < count; index++)
                         {
-                            vg._IvgctrlEvents_SinkHelper sinkHelper = (vg._IvgctrlEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            _IvgctrlEvents_SinkHelper sinkHelper = (_IvgctrlEvents_SinkHelper)m_aEventSinkHelpers[index];
                             // Only the first helper whose OnScroll delegate equals value is
                             // removed.
                             if (sinkHelper.m_OnScrollDelegate != null && sinkHelper.m_OnScrollDelegate.Equals(value))
@@ -512,11 +512,11 @@ namespace vg
         /// If Init throws here, no helper is created and the state stays disconnected, so a later
         /// add retries the lookup.
         /// </summary>
-        public event vg._IvgctrlEvents_OnAddUnitEventHandler OnAddUnit
+        public event _IvgctrlEvents_OnAddUnitEventHandler OnAddUnit
         {
             add
             {
-                vg._IvgctrlEvents_SinkHelper sinkHelper = null;
+                _IvgctrlEvents_SinkHelper sinkHelper = null;
                 int cookie = 0;
                 bool success = false;
                 try
@@ -526,7 +526,7 @@ namespace vg
                     {
                         Init();
                     }
-                    sinkHelper = new vg._IvgctrlEvents_SinkHelper();
+                    sinkHelper = new _IvgctrlEvents_SinkHelper();
                     cookie = 0;
                     m_ConnectionPoint.Advise(sinkHelper, out cookie);
                     sinkHelper.m_dwCookie = cookie;
@@ -552,7 +552,7 @@ namespace vg
                         int count = m_aEventSinkHelpers.Count;
                         for (int index = 0; index < count; index++)
                         {
-                            vg._IvgctrlEvents_SinkHelper sinkHelper = (vg._IvgctrlEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            _IvgctrlEvents_SinkHelper sinkHelper = (_IvgctrlEvents_SinkHelper)m_aEventSinkHelpers[index];
                             if (sinkHelper.m_OnAddUnitDelegate != null && sinkHelper.m_OnAddUnitDelegate.Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
@@ -584,11 +584,11 @@ namespace vg
         /// Handlers for OnDeleteUnit are stored the same way: one helper per add, each with its own
         /// cookie.
         /// </summary>
-        public event vg._IvgctrlEvents_OnDeleteUnitEventHandler OnDeleteUnit
+        public event _IvgctrlEvents_OnDeleteUnitEventHandler OnDeleteUnit
         {
             add
             {
-                vg._IvgctrlEvents_SinkHelper sinkHelper = null;
+                _IvgctrlEvents_SinkHelper sinkHelper = null;
                 int cookie = 0;
                 bool success = false;
                 try
@@ -598,7 +598,7 @@ namespace vg
                     {
                         Init();
                     }
-                    sinkHelper = new vg._IvgctrlEvents_SinkHelper();
+                    sinkHelper = new _IvgctrlEvents_SinkHelper();
                     cookie = 0;
                     m_ConnectionPoint.Advise(sinkHelper, out cookie);
                     sinkHelper.m_dwCookie = cookie;
@@ -624,7 +624,7 @@ namespace vg
                         int count = m_aEventSinkHelpers.Count;
                         for (int index = 0; index < count; index++)
                         {
-                            vg._IvgctrlEvents_SinkHelper sinkHelper = (vg._IvgctrlEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            _IvgctrlEvents_SinkHelper sinkHelper = (_IvgctrlEvents_SinkHelper)m_aEventSinkHelpers[index];
                             if (sinkHelper.m_OnDeleteUnitDelegate != null && sinkHelper.m_OnDeleteUnitDelegate.Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
@@ -656,11 +656,11 @@ namespace vg
         /// Each OnClick add runs under the same lock as every other add and remove, so list changes
         /// never overlap.
         /// </summary>
-        public event vg._IvgctrlEvents_OnClickEventHandler OnClick
+        public event _IvgctrlEvents_OnClickEventHandler OnClick
         {
             add
             {
-                vg._IvgctrlEvents_SinkHelper sinkHelper = null;
+                _IvgctrlEvents_SinkHelper sinkHelper = null;
                 int cookie = 0;
                 bool success = false;
                 try
@@ -670,7 +670,7 @@ namespace vg
                     {
                         Init();
                     }
-                    sinkHelper = new vg._IvgctrlEvents_SinkHelper();
+                    sinkHelper = new _IvgctrlEvents_SinkHelper();
                     cookie = 0;
                     m_ConnectionPoint.Advise(sinkHelper, out cookie);
                     sinkHelper.m_dwCookie = cookie;
@@ -696,7 +696,7 @@ namespace vg
                         int count = m_aEventSinkHelpers.Count;
                         for (int index = 0; index < count; index++)
                         {
-                            vg._IvgctrlEvents_SinkHelper sinkHelper = (vg._IvgctrlEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            _IvgctrlEvents_SinkHelper sinkHelper = (_IvgctrlEvents_SinkHelper)m_aEventSinkHelpers[index];
                             if (sinkHelper.m_OnClickDelegate != null && sinkHelper.m_OnClickDelegate.Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
@@ -728,11 +728,11 @@ namespace vg
         /// An OnDblClick handler needs its own add even when the same target already handles
         /// OnClick, because each helper carries one delegate.
         /// </summary>
-        public event vg._IvgctrlEvents_OnDblClickEventHandler OnDblClick
+        public event _IvgctrlEvents_OnDblClickEventHandler OnDblClick
         {
             add
             {
-                vg._IvgctrlEvents_SinkHelper sinkHelper = null;
+                _IvgctrlEvents_SinkHelper sinkHelper = null;
                 int cookie = 0;
                 bool success = false;
                 try
@@ -742,7 +742,7 @@ namespace vg
                     {
                         Init();
                     }
-                    sinkHelper = new vg._IvgctrlEvents_SinkHelper();
+                    sinkHelper = new _IvgctrlEvents_SinkHelper();
                     cookie = 0;
                     m_ConnectionPoint.Advise(sinkHelper, out cookie);
                     sinkHelper.m_dwCookie = cookie;
@@ -768,7 +768,7 @@ namespace vg
                         int count = m_aEventSinkHelpers.Count;
                         for (int index = 0; index < count; index++)
                         {
-                            vg._IvgctrlEvents_SinkHelper sinkHelper = (vg._IvgctrlEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            _IvgctrlEvents_SinkHelper sinkHelper = (_IvgctrlEvents_SinkHelper)m_aEventSinkHelpers[index];
                             // The delegate types differ per event, and only this field is
                             // compared. A handler listed under another event is never removed by
                             // this accessor.
@@ -801,11 +801,11 @@ namespace vg
         /// OnMouseWheel subscriptions are independent helpers and do not share cookies with other
         /// events.
         /// </summary>
-        public event vg._IvgctrlEvents_OnMouseWheelEventHandler OnMouseWheel
+        public event _IvgctrlEvents_OnMouseWheelEventHandler OnMouseWheel
         {
             add
             {
-                vg._IvgctrlEvents_SinkHelper sinkHelper = null;
+                _IvgctrlEvents_SinkHelper sinkHelper = null;
                 int cookie = 0;
                 bool success = false;
                 try
@@ -815,7 +815,7 @@ namespace vg
                     {
                         Init();
                     }
-                    sinkHelper = new vg._IvgctrlEvents_SinkHelper();
+                    sinkHelper = new _IvgctrlEvents_SinkHelper();
                     cookie = 0;
                     m_ConnectionPoint.Advise(sinkHelper, out cookie);
                     sinkHelper.m_dwCookie = cookie;
@@ -841,7 +841,7 @@ namespace vg
                         int count = m_aEventSinkHelpers.Count;
                         for (int index = 0; index < count; index++)
                         {
-                            vg._IvgctrlEvents_SinkHelper sinkHelper = (vg._IvgctrlEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            _IvgctrlEvents_SinkHelper sinkHelper = (_IvgctrlEvents_SinkHelper)m_aEventSinkHelpers[index];
                             if (sinkHelper.m_OnMouseWheelDelegate != null && sinkHelper.m_OnMouseWheelDelegate.Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
@@ -873,11 +873,11 @@ namespace vg
         /// Each OnMouseMove add is one more sink on the control, so every added handler is called
         /// separately per event.
         /// </summary>
-        public event vg._IvgctrlEvents_OnMouseMoveEventHandler OnMouseMove
+        public event _IvgctrlEvents_OnMouseMoveEventHandler OnMouseMove
         {
             add
             {
-                vg._IvgctrlEvents_SinkHelper sinkHelper = null;
+                _IvgctrlEvents_SinkHelper sinkHelper = null;
                 int cookie = 0;
                 bool success = false;
                 try
@@ -887,7 +887,7 @@ namespace vg
                     {
                         Init();
                     }
-                    sinkHelper = new vg._IvgctrlEvents_SinkHelper();
+                    sinkHelper = new _IvgctrlEvents_SinkHelper();
                     cookie = 0;
                     m_ConnectionPoint.Advise(sinkHelper, out cookie);
                     sinkHelper.m_dwCookie = cookie;
@@ -913,7 +913,7 @@ namespace vg
                         int count = m_aEventSinkHelpers.Count;
                         for (int index = 0; index < count; index++)
                         {
-                            vg._IvgctrlEvents_SinkHelper sinkHelper = (vg._IvgctrlEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            _IvgctrlEvents_SinkHelper sinkHelper = (_IvgctrlEvents_SinkHelper)m_aEventSinkHelpers[index];
                             // value must be the same delegate that was added. An unequal delegate
                             // leaves everything as it was.
                             if (sinkHelper.m_OnMouseMoveDelegate != null && sinkHelper.m_OnMouseMoveDelegate.Equals(value))
@@ -945,11 +945,11 @@ namespace vg
         /// OnLButtonDown follows the shared rules: lazy connect, one helper per add, release when
         /// the list empties.
         /// </summary>
-        public event vg._IvgctrlEvents_OnLButtonDownEventHandler OnLButtonDown
+        public event _IvgctrlEvents_OnLButtonDownEventHandler OnLButtonDown
         {
             add
             {
-                vg._IvgctrlEvents_SinkHelper sinkHelper = null;
+                _IvgctrlEvents_SinkHelper sinkHelper = null;
                 int cookie = 0;
                 bool success = false;
                 try
@@ -959,7 +959,7 @@ namespace vg
                     {
                         Init();
                     }
-                    sinkHelper = new vg._IvgctrlEvents_SinkHelper();
+                    sinkHelper = new _IvgctrlEvents_SinkHelper();
                     cookie = 0;
                     m_ConnectionPoint.Advise(sinkHelper, out cookie);
                     sinkHelper.m_dwCookie = cookie;
@@ -985,7 +985,7 @@ namespace vg
                         int count = m_aEventSinkHelpers.Count;
                         for (int index = 0; index < count; index++)
                         {
-                            vg._IvgctrlEvents_SinkHelper sinkHelper = (vg._IvgctrlEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            _IvgctrlEvents_SinkHelper sinkHelper = (_IvgctrlEvents_SinkHelper)m_aEventSinkHelpers[index];
                             if (sinkHelper.m_OnLButtonDownDelegate != null && sinkHelper.m_OnLButtonDownDelegate.Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
@@ -1018,11 +1018,11 @@ namespace vg
         /// Adding an OnLButtonUp handler while disconnected reconnects through Init before Advise
         /// is called.
         /// </summary>
-        public event vg._IvgctrlEvents_OnLButtonUpEventHandler OnLButtonUp
+        public event _IvgctrlEvents_OnLButtonUpEventHandler OnLButtonUp
         {
             add
             {
-                vg._IvgctrlEvents_SinkHelper sinkHelper = null;
+                _IvgctrlEvents_SinkHelper sinkHelper = null;
                 int cookie = 0;
                 bool success = false;
                 try
@@ -1032,7 +1032,7 @@ namespace vg
                     {
                         Init();
                     }
-                    sinkHelper = new vg._IvgctrlEvents_SinkHelper();
+                    sinkHelper = new _IvgctrlEvents_SinkHelper();
                     cookie = 0;
                     m_ConnectionPoint.Advise(sinkHelper, out cookie);
                     sinkHelper.m_dwCookie = cookie;
@@ -1058,7 +1058,7 @@ namespace vg
                         int count = m_aEventSinkHelpers.Count;
                         for (int index = 0; index < count; index++)
                         {
-                            vg._IvgctrlEvents_SinkHelper sinkHelper = (vg._IvgctrlEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            _IvgctrlEvents_SinkHelper sinkHelper = (_IvgctrlEvents_SinkHelper)m_aEventSinkHelpers[index];
                             if (sinkHelper.m_OnLButtonUpDelegate != null && sinkHelper.m_OnLButtonUpDelegate.Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
@@ -1090,11 +1090,11 @@ namespace vg
         /// Each OnRButtonDown add leaves one helper in the shared list until a matching remove
         /// takes it out.
         /// </summary>
-        public event vg._IvgctrlEvents_OnRButtonDownEventHandler OnRButtonDown
+        public event _IvgctrlEvents_OnRButtonDownEventHandler OnRButtonDown
         {
             add
             {
-                vg._IvgctrlEvents_SinkHelper sinkHelper = null;
+                _IvgctrlEvents_SinkHelper sinkHelper = null;
                 int cookie = 0;
                 bool success = false;
                 try
@@ -1104,7 +1104,7 @@ namespace vg
                     {
                         Init();
                     }
-                    sinkHelper = new vg._IvgctrlEvents_SinkHelper();
+                    sinkHelper = new _IvgctrlEvents_SinkHelper();
                     cookie = 0;
                     m_ConnectionPoint.Advise(sinkHelper, out cookie);
                     sinkHelper.m_dwCookie = cookie;
@@ -1130,7 +1130,7 @@ namespace vg
                         int count = m_aEventSinkHelpers.Count;
                         for (int index = 0; index < count; index++)
                         {
-                            vg._IvgctrlEvents_SinkHelper sinkHelper = (vg._IvgctrlEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            _IvgctrlEvents_SinkHelper sinkHelper = (_IvgctrlEvents_SinkHelper)m_aEventSinkHelpers[index];
                             if (sinkHelper.m_OnRButtonDownDelegate != null && sinkHelper.m_OnRButtonDownDelegate.Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
@@ -1162,11 +1162,11 @@ namespace vg
         /// OnRButtonUp handlers are subscribed and counted exactly like the other mouse button
         /// events.
         /// </summary>
-        public event vg._IvgctrlEvents_OnRButtonUpEventHandler OnRButtonUp
+        public event _IvgctrlEvents_OnRButtonUpEventHandler OnRButtonUp
         {
             add
             {
-                vg._IvgctrlEvents_SinkHelper sinkHelper = null;
+                _IvgctrlEvents_SinkHelper sinkHelper = null;
                 int cookie = 0;
                 bool success = false;
                 try
@@ -1176,7 +1176,7 @@ namespace vg
                     {
                         Init();
                     }
-                    sinkHelper = new vg._IvgctrlEvents_SinkHelper();
+                    sinkHelper = new _IvgctrlEvents_SinkHelper();
                     cookie = 0;
                     m_ConnectionPoint.Advise(sinkHelper, out cookie);
                     sinkHelper.m_dwCookie = cookie;
@@ -1202,7 +1202,7 @@ namespace vg
                         int count = m_aEventSinkHelpers.Count;
                         for (int index = 0; index < count; index++)
                         {
-                            vg._IvgctrlEvents_SinkHelper sinkHelper = (vg._IvgctrlEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            _IvgctrlEvents_SinkHelper sinkHelper = (_IvgctrlEvents_SinkHelper)m_aEventSinkHelpers[index];
                             if (sinkHelper.m_OnRButtonUpDelegate != null && sinkHelper.m_OnRButtonUpDelegate.Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
@@ -1233,11 +1233,11 @@ namespace vg
         /// <summary>
         /// Each OnDropFile add creates one helper and one cookie, like every other event here.
         /// </summary>
-        public event vg._IvgctrlEvents_OnDropFileEventHandler OnDropFile
+        public event _IvgctrlEvents_OnDropFileEventHandler OnDropFile
         {
             add
             {
-                vg._IvgctrlEvents_SinkHelper sinkHelper = null;
+                _IvgctrlEvents_SinkHelper sinkHelper = null;
                 int cookie = 0;
                 bool success = false;
                 try
@@ -1247,7 +1247,7 @@ namespace vg
                     {
                         Init();
                     }
-                    sinkHelper = new vg._IvgctrlEvents_SinkHelper();
+                    sinkHelper = new _IvgctrlEvents_SinkHelper();
                     cookie = 0;
                     m_ConnectionPoint.Advise(sinkHelper, out cookie);
                     sinkHelper.m_dwCookie = cookie;
@@ -1273,7 +1273,7 @@ namespace vg
                         int count = m_aEventSinkHelpers.Count;
                         for (int index = 0; index < count; index++)
                         {
-                            vg._IvgctrlEvents_SinkHelper sinkHelper = (vg._IvgctrlEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            _IvgctrlEvents_SinkHelper sinkHelper = (_IvgctrlEvents_SinkHelper)m_aEventSinkHelpers[index];
                             // A null value never matches, because the helper field is non-null and
                             // Equals(null) returns false.
                             if (sinkHelper.m_OnDropFileDelegate != null && sinkHelper.m_OnDropFileDelegate.Equals(value))
@@ -1319,6 +1319,35 @@ namespace vg
             // running the finalizer again for this object.
             Finalize();
             System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Unadvises every listed sink helper by its cookie and releases the connection point.
+        /// </summary>
+        private void Finalize()
+        {
+            bool success = false;
+            try
+            {
+                System.Threading.Monitor.Enter(this, ref success);
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_IvgctrlEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                if (success)
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
         }
     }
 }

@@ -28,5 +28,14 @@ namespace vg
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(6)]
         void AddFunction([MarshalAs(UnmanagedType.BStr), In] string Name, [In, MarshalAs(UnmanagedType.BStr)] string Params, [In] int Ret, [ComAliasName("vg.INT_PTR"), In] int Proc);
+        [DispId(1)]
+        string DefaultPath { [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(2)]
+        vg vg { [return: MarshalAs(UnmanagedType.Interface)] get; }
+    }
+
+    [ComImport, Guid("465BBD44-50E1-11D7-8803-00E09876BB62"), CoClass(typeof(vgctrlClass))]
+    public interface vgctrl : Ivgctrl, _IvgctrlEvents_Event
+    {
     }
 }

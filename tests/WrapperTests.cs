@@ -1,0 +1,19 @@
+using Axvg;
+using Xunit;
+
+namespace csharpdemo.Tests
+{
+    public class WrapperTests
+    {
+        [Fact]
+        public void OnCommandReplyGoesBackToTheControl()
+        {
+            Axvgctrl control = new Axvgctrl();
+            control.OnCommand += (sender, e) => e.pVal = e.aCommand + " done";
+            AxvgctrlEventMulticaster multicaster = new AxvgctrlEventMulticaster(control);
+            string pVal = "";
+            multicaster.OnCommand("open", ref pVal);
+            Assert.Equal("open done", pVal);
+        }
+    }
+}
