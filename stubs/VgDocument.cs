@@ -225,7 +225,7 @@ namespace Axvg
 
         public void DeleteSelection()
         {
-            Record(Selected.Items.Select(u => new Change { Parent = u.ParentNode, Unit = u, Index = u.ParentNode.Children.IndexOf(u) }).Reverse().ToArray());
+            Record(Selected.Items.Select(u => new Change { Parent = u.ParentNode, Unit = u, Index = u.ParentNode.Children.IndexOf(u) }).OrderByDescending(c => c.Index).ToArray());
         }
 
         public void Rotate()
