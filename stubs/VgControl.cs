@@ -128,7 +128,8 @@ namespace Axvg
             if (text != hint)
             {
                 hint = text;
-                tip.SetToolTip(this, text);
+                if (text == null) tip.Hide(this);
+                else tip.Show(text, this, e.X + 12, e.Y + 20);
             }
         }
 

@@ -115,7 +115,21 @@ namespace Axvg
 
         internal VgNode UnitAt(PointF p, object except)
         {
-            return Children.LastOrDefault(c => c != except && RectangleF.Inflate(c.Box(), 3, 3).Contains(p));
+            p = Unturn(p);
+            return Children.LastOrDefault(c => c != except && RectangleF.Inflate(c.Box(), 3, 3).Contains(c.Unturn(p)));
+        }
+
+        /// <summary>
+        /// The point turned back by the angle this node is drawn turned by.
+        /// </summary>
+        private PointF Unturn(PointF p)
+        {
+            RectangleF r = Box();
+            System.Drawing.Drawing2D.Matrix m = new System.Drawing.Drawing2D.Matrix();
+            m.RotateAt(-(float)Angle, new PointF(r.X + r.Width / 2, r.Y + r.Height / 2));
+            PointF[] points = { p };
+            m.TransformPoints(points);
+            return points[0];
         }
 
         /// <summary>
