@@ -349,7 +349,7 @@ namespace Axvg
 
         public object Execute(string Macro)
         {
-            throw new NotImplementedException();
+            return VgScript.Run(this, Macro);
         }
 
         /// <summary>
