@@ -290,6 +290,37 @@ namespace Axvg
             if (modalForm != null) modalForm.Close();
         }
 
+        public void ZoomIn()
+        {
+            Zoom *= 1.25f;
+            VgControl.RefreshAll();
+        }
+
+        public void ZoomOut()
+        {
+            Zoom /= 1.25f;
+            VgControl.RefreshAll();
+        }
+
+        /// <summary>
+        /// Zooms and scrolls so that every unit of the active sheet shows in the window.
+        /// </summary>
+        public void ZoomFit()
+        {
+            RectangleF r = RectangleF.Inflate(Active.Box(), 10, 10);
+            Zoom = Math.Min(View.ClientSize.Width / r.Width, View.ClientSize.Height / r.Height);
+            OffsetX = r.X;
+            OffsetY = r.Y;
+            VgControl.RefreshAll();
+        }
+
+        public void ScrollBy(double x, double y)
+        {
+            OffsetX += (float)x;
+            OffsetY += (float)y;
+            VgControl.RefreshAll();
+        }
+
         public string GetClassNameW() { throw new NotImplementedException(); }
         public bool IsDesign() { throw new NotImplementedException(); }
         public void LoadFromFile(string FileName) { throw new NotImplementedException(); }
@@ -305,9 +336,6 @@ namespace Axvg
         public void ClientToScreen(ref double x, ref double y) { throw new NotImplementedException(); }
         public void ScreenToClient(ref double x, ref double y) { throw new NotImplementedException(); }
         public void SetBounds(int Left, int Top, int Width, int Height) { throw new NotImplementedException(); }
-        public void ZoomIn() { throw new NotImplementedException(); }
-        public void ZoomOut() { throw new NotImplementedException(); }
-        public void ZoomFit() { throw new NotImplementedException(); }
         public void ZoomFitWidth() { throw new NotImplementedException(); }
         public void Print(bool bShowDialog) { throw new NotImplementedException(); }
         public int FindSheet(Sheet Sheet) { throw new NotImplementedException(); }
@@ -315,7 +343,6 @@ namespace Axvg
         public void AlignSelection(int Flag) { throw new NotImplementedException(); }
         public Group AddGroup() { throw new NotImplementedException(); }
         public void ScrollToCenter(double x, double y) { throw new NotImplementedException(); }
-        public void ScrollBy(double x, double y) { throw new NotImplementedException(); }
         public void UpdateWindow() { throw new NotImplementedException(); }
         public bool CanUndo() { throw new NotImplementedException(); }
         public bool CanRedo() { throw new NotImplementedException(); }

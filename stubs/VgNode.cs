@@ -211,7 +211,7 @@ namespace Axvg
             List<string> lines = new List<string> { Convert.ToString(Get("Text") ?? Name) };
             if (Get("Value") != null) lines.Add("Value: " + Get("Value"));
             if (Get("Items") is List<string>) lines.AddRange((List<string>)Get("Items"));
-            PaintText(g, string.Join("\n", lines), r, flip);
+            PaintText(g, string.Join("\n", lines.Where(l => l != "")), r, flip);
         }
 
         private static void PaintText(Graphics g, string text, RectangleF r, bool flip)
@@ -406,6 +406,25 @@ namespace Axvg
             Doc.Record(new VgDocument.Change { Parent = unit.ParentNode, Unit = unit, Index = unit.ParentNode.Children.IndexOf(unit) });
         }
 
+        /// <summary>
+        /// Makes this unit the one a unit element of the file form describes.
+        /// </summary>
+        public void LoadFromBuffer(string Data)
+        {
+            VgNode loaded = FromXml(XElement.Parse(Data), Doc, ParentNode);
+            Properties.Clear();
+            Properties.AddRange(loaded.Properties);
+            Points.Clear();
+            Points.AddRange(loaded.Points);
+            Children.Clear();
+            foreach (VgNode child in loaded.Children)
+            {
+                child.ParentNode = this;
+                Children.Add(child);
+            }
+            VgControl.RefreshAll();
+        }
+
         public Unit UnitAtCursor(object ExceptUnit)
         {
             return UnitAt(Doc.CursorPos, ExceptUnit);
@@ -427,7 +446,6 @@ namespace Axvg
         public void DeleteFunction(string AName) { throw new NotImplementedException(); }
         public void ViewToClient(ref double x, ref double y) { throw new NotImplementedException(); }
         public void ClientToView(ref double x, ref double y) { throw new NotImplementedException(); }
-        public void LoadFromBuffer(string Data) { throw new NotImplementedException(); }
         public string SaveToBuffer() { throw new NotImplementedException(); }
         public void BringToFront(bool Top) { throw new NotImplementedException(); }
         public void SendToBack(bool Bottom) { throw new NotImplementedException(); }

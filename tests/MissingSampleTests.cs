@@ -1,0 +1,93 @@
+using System.Collections.Generic;
+using System.Windows.Forms;
+using vg;
+using Xunit;
+
+namespace csharpdemo.Tests
+{
+    public class MissingSampleTests
+    {
+        [Fact]
+        public void DesignModeSelectsTheClickedUnit()
+        {
+            using (SampleWindow w = new SampleWindow("DesignModeWithOneActiveX"))
+            {
+                SampleWindow.MouseClick(w.Vg(), 120, 130);
+                Assert.Equal("DZB1", w.Vg().vg.Selection.get_Units(0).Name);
+            }
+        }
+
+        [Fact]
+        public void DesignModeBarActsOnTheEmptyDrawing()
+        {
+            using (SampleWindow w = new SampleWindow("DesignModeWithMultipleActiveX"))
+            {
+                Assert.Equal(0, w.Vg("vg1").vg.ActiveSheet.UnitCount);
+                Assert.Same(w.Vg("vg1").vg.ActiveSheet, w.Vg("vg2").vg.ActiveSheet.GetPropertyValue("cursheet"));
+            }
+        }
+
+        [Fact]
+        public void CreateUnitFromTheXmlString()
+        {
+            using (SampleWindow w = new SampleWindow("CreateUnitFromXML"))
+            {
+                string xml = w.Find<TextBox>("textBox1").Text;
+                w.Find<TextBox>("textBox1").Text = "";
+                Assert.Equal(new[] { "Please enter an XML string." }, w.Messages("btnCreateUnit"));
+                w.Find<TextBox>("textBox1").Text = xml;
+                w.Click("btnCreateUnit");
+                Unit unit = w.Vg().vg.ActiveSheet.get_Units(0);
+                Assert.Equal("unit1", unit.Name);
+                Assert.Equal(new[] { 100.0, 100.0, 300.0, 180.0 }, new[] { unit.Left, unit.Top, unit.Right, unit.Bottom });
+                Assert.Equal("#FFC0C0", unit.GetPropertyValue("Fill"));
+            }
+        }
+
+        [Fact]
+        public void ScadaPictureSelectsInDesignOnly()
+        {
+            using (SampleWindow w = new SampleWindow("DesignAndRunScadapicture"))
+            {
+                w.Click("btnRun");
+                SampleWindow.MouseClick(w.Vg(), 120, 130);
+                Assert.Equal(0, w.Vg().vg.Selection.UnitCount);
+                w.Click("btnDesign");
+                SampleWindow.MouseClick(w.Vg(), 120, 130);
+                Assert.Equal("DZB1", w.Vg().vg.Selection.get_Units(0).Name);
+            }
+        }
+
+        [Fact]
+        public void ModalDialogReturnsTheClickedResult()
+        {
+            using (SampleWindow w = new SampleWindow("DesignAndRunModaldialog"))
+            {
+                List<string> messages = SampleWindow.Messages(() => w.Click("btnRunDialog"), dialog => SampleWindow.MouseClick(dialog, 60, 70));
+                Assert.Equal(new[] { "ModalResult : 1" }, messages);
+                messages = SampleWindow.Messages(() => w.Click("btnRunDialog"), dialog => dialog.Close());
+                Assert.Equal(new[] { "ModalResult : 2" }, messages);
+            }
+        }
+
+        [Fact]
+        public void ZoomAndMoveChangeWhereTheMousePoints()
+        {
+            using (SampleWindow w = new SampleWindow("ZoomAndTranslationDocument"))
+            {
+                double x = 0, y = 0;
+                w.Vg().OnMouseMove += (s, e) => { x = e.x; y = e.y; };
+                w.Click("btnZoomIn");
+                SampleWindow.Mouse(w.Vg(), "OnMouseMove", 100, 100);
+                Assert.Equal(new[] { 80.0, 80.0 }, new[] { x, y });
+                w.Click("btnZoomOut");
+                w.Click("btnMove");
+                SampleWindow.Mouse(w.Vg(), "OnMouseMove", 100, 100);
+                Assert.Equal(new[] { 150.0, 150.0 }, new[] { x, y });
+                w.Click("btnZoomFit");
+                SampleWindow.Mouse(w.Vg(), "OnMouseMove", 0, 0);
+                Assert.Equal(new[] { 30.0, 50.0 }, new[] { x, y });
+            }
+        }
+    }
+}
