@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Drawing2D;
+using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -25,6 +26,7 @@ namespace Axvg
         private int coordinate;
         private VgNode pending;
         private Form modalForm;
+        private readonly PageSettings page = new PageSettings();
         private int modalResult;
         private readonly Stack<Change[]> undo = new Stack<Change[]>();
         private readonly Stack<Change[]> redo = new Stack<Change[]>();
@@ -268,17 +270,38 @@ namespace Axvg
                 form.ClientSize = new Size((int)(r.Right + 20), (int)(r.Bottom + 20));
                 form.StartPosition = FormStartPosition.CenterScreen;
                 form.Text = System.IO.Path.GetFileName(Path);
-                return ShowIn(form);
+                return ShowIn(form, 2);
             }
         }
 
-        private int ShowIn(Form form)
+        /// <summary>
+        /// Shows the document borderless and modal at a screen point until a unit with a
+        /// ModalResult is clicked (its value is returned) or it is dismissed (0) by Escape or by
+        /// leaving it.
+        /// </summary>
+        public int Popup(int ScreenX, int ScreenY)
+        {
+            using (Form form = new Form())
+            {
+                RectangleF r = Active.Box();
+                form.FormBorderStyle = FormBorderStyle.None;
+                form.StartPosition = FormStartPosition.Manual;
+                form.Location = new Point(ScreenX, ScreenY);
+                form.ClientSize = new Size((int)r.Right + 1, (int)r.Bottom + 1);
+                form.Deactivate += (s, e) => form.Close();
+                form.KeyPreview = true;
+                form.KeyDown += (s, e) => { if (e.KeyCode == Keys.Escape) form.Close(); };
+                return ShowIn(form, 0);
+            }
+        }
+
+        private int ShowIn(Form form, int cancelResult)
         {
             VgControl view = new VgControl { Dock = DockStyle.Fill };
             form.Controls.Add(view);
             view.Show(this);
             modalForm = form;
-            modalResult = 2;
+            modalResult = cancelResult;
             form.ShowDialog();
             modalForm = null;
             return modalResult;
@@ -288,6 +311,39 @@ namespace Axvg
         {
             modalResult = ModalResult;
             if (modalForm != null) modalForm.Close();
+        }
+
+        /// <summary>
+        /// The document's page settings, as the page setup dialog leaves them.
+        /// </summary>
+        public void SetPage()
+        {
+            using (PageSetupDialog dialog = new PageSetupDialog { PageSettings = page })
+            {
+                dialog.ShowDialog();
+            }
+        }
+
+        /// <summary>
+        /// Prints the active sheet on the document's page settings, drawn as on screen and made
+        /// smaller where it does not fit in the margins.
+        /// </summary>
+        public void Print(bool bShowDialog)
+        {
+            using (PrintDocument document = new PrintDocument { DefaultPageSettings = page })
+            using (PrintDialog dialog = new PrintDialog { Document = document })
+            {
+                if (bShowDialog && dialog.ShowDialog() != DialogResult.OK) return;
+                document.PrintPage += (s, e) =>
+                {
+                    RectangleF r = Active.Box();
+                    float scale = Math.Min(1, Math.Min(e.MarginBounds.Width / r.Right, e.MarginBounds.Height / r.Bottom));
+                    e.Graphics.TranslateTransform(e.MarginBounds.Left, e.MarginBounds.Top);
+                    e.Graphics.ScaleTransform(scale, scale);
+                    Paint(e.Graphics, false);
+                };
+                document.Print();
+            }
         }
 
         public void ZoomIn()
@@ -325,7 +381,6 @@ namespace Axvg
         public bool IsDesign() { throw new NotImplementedException(); }
         public void LoadFromFile(string FileName) { throw new NotImplementedException(); }
         public void SaveToFile(string FileName) { throw new NotImplementedException(); }
-        public void SetPage() { throw new NotImplementedException(); }
         public void LoadFromBuffer(string Data) { throw new NotImplementedException(); }
         public Unit UnitAtCursor(object ExceptedUnit) { throw new NotImplementedException(); }
         public Unit UnitAtPoint(double x, double y, object ExceptedUnit) { throw new NotImplementedException(); }
@@ -337,7 +392,6 @@ namespace Axvg
         public void ScreenToClient(ref double x, ref double y) { throw new NotImplementedException(); }
         public void SetBounds(int Left, int Top, int Width, int Height) { throw new NotImplementedException(); }
         public void ZoomFitWidth() { throw new NotImplementedException(); }
-        public void Print(bool bShowDialog) { throw new NotImplementedException(); }
         public int FindSheet(Sheet Sheet) { throw new NotImplementedException(); }
         public Sheet SheetByName(string Name) { throw new NotImplementedException(); }
         public void AlignSelection(int Flag) { throw new NotImplementedException(); }
@@ -365,7 +419,6 @@ namespace Axvg
         public void ZoomWheel(bool forwad) { throw new NotImplementedException(); }
         public void Show() { throw new NotImplementedException(); }
         public void Hide() { throw new NotImplementedException(); }
-        public int Popup(int ScreenX, int ScreenY) { throw new NotImplementedException(); }
     }
 
     internal class VgSelection : Group

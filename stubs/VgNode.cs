@@ -23,6 +23,8 @@ namespace Axvg
         internal readonly List<VgNode> Children = new List<VgNode>();
         internal readonly List<Property> Properties = new List<Property>();
         internal readonly List<PointF> Points = new List<PointF>();
+        private readonly List<Tuple<VgNode, VgNode, string, string>> links = new List<Tuple<VgNode, VgNode, string, string>>();
+        private System.Windows.Forms.Timer timer;
         private readonly bool isSheet;
 
         internal VgNode(VgDocument doc, VgNode parent, string name, string type)
@@ -168,7 +170,27 @@ namespace Axvg
             {
                 child.Paint(g, flip);
             }
+            foreach (Tuple<VgNode, VgNode, string, string> link in links)
+            {
+                g.DrawLine(Pens.DarkRed, link.Item1.Foot(link.Item3), link.Item2.Foot(link.Item4));
+            }
             g.Restore(state);
+        }
+
+        /// <summary>
+        /// A link foot named left, right, top or bottom sits at the middle of that side.
+        /// </summary>
+        private PointF Foot(string name)
+        {
+            RectangleF r = Box();
+            switch (name.ToLowerInvariant())
+            {
+                case "left": return new PointF(r.Left, r.Top + r.Height / 2);
+                case "right": return new PointF(r.Right, r.Top + r.Height / 2);
+                case "top": return new PointF(r.Left + r.Width / 2, r.Top);
+                case "bottom": return new PointF(r.Left + r.Width / 2, r.Bottom);
+                default: return new PointF(r.Left + r.Width / 2, r.Top + r.Height / 2);
+            }
         }
 
         private void PaintShape(Graphics g, RectangleF r, bool flip)
@@ -425,18 +447,72 @@ namespace Axvg
             VgControl.RefreshAll();
         }
 
+        public string get_LinkFoots(int Index)
+        {
+            return Convert.ToString(Get("LinkFoots")).Split(',')[Index].Trim();
+        }
+
+        public void SetLink(Unit LinkA, Unit LinkB, string LinkFootA, string LinkFootB)
+        {
+            links.Add(Tuple.Create((VgNode)LinkA, (VgNode)LinkB, LinkFootA, LinkFootB));
+            VgControl.RefreshAll();
+        }
+
+        /// <summary>
+        /// Runs the sheet's OnTimer script every Value milliseconds while its document is shown;
+        /// 0 stops it.
+        /// </summary>
+        public void SetTimer(int Value)
+        {
+            if (timer != null) timer.Dispose();
+            timer = null;
+            if (Value <= 0) return;
+            timer = new System.Windows.Forms.Timer { Interval = Value };
+            timer.Tick += (s, e) =>
+            {
+                if (Doc.View == null || Doc.View.IsDisposed || !Doc.Sheets.Contains(this)) SetTimer(0);
+                else Execute(Convert.ToString(Get("OnTimer")));
+            };
+            timer.Start();
+        }
+
+        public int GetPropertyCount()
+        {
+            return Properties.Count;
+        }
+
+        public void GetProperty(int AIndex, out string AName, out string AGetMethod, out string ASetMethod, out string AEditMode)
+        {
+            Property p = Properties[AIndex];
+            AName = p.Name;
+            AGetMethod = p.GetMethod;
+            ASetMethod = p.SetMethod;
+            AEditMode = p.EditMode;
+        }
+
+        public int FindProperty(string Name)
+        {
+            return Properties.IndexOf(Find(Name));
+        }
+
+        public bool AddProperty(string AName, string GetMethod, string SetMethod, string AEditMode)
+        {
+            if (FindProperty(AName) >= 0) return false;
+            Properties.Add(new Property { Name = AName, GetMethod = GetMethod, SetMethod = SetMethod, EditMode = AEditMode });
+            return true;
+        }
+
+        public void DeleteProperty(string AName)
+        {
+            Properties.Remove(Find(AName));
+        }
+
         public Unit UnitAtCursor(object ExceptUnit)
         {
             return UnitAt(Doc.CursorPos, ExceptUnit);
         }
 
         public string GetClassNameW() { throw new NotImplementedException(); }
-        public string get_LinkFoots(int Index) { throw new NotImplementedException(); }
-        public int GetPropertyCount() { throw new NotImplementedException(); }
-        public void GetProperty(int AIndex, out string AName, out string AGetMethod, out string ASetMethod, out string AEditMode) { throw new NotImplementedException(); }
-        public int FindProperty(string Name) { throw new NotImplementedException(); }
-        public bool AddProperty(string AName, string GetMethod, string SetMethod, string AEditMode) { throw new NotImplementedException(); }
-        public void DeleteProperty(string AName) { throw new NotImplementedException(); }
         public int GetFunctionCount() { throw new NotImplementedException(); }
         public string GetFunctionValue(string AName) { throw new NotImplementedException(); }
         public void SetFunctionValue(string AName, string AValue) { throw new NotImplementedException(); }
@@ -458,14 +534,12 @@ namespace Axvg
         public int FindUnit(Unit AUnit) { throw new NotImplementedException(); }
         public bool IsCombined() { throw new NotImplementedException(); }
         public bool IsSelected() { throw new NotImplementedException(); }
-        public void SetTimer(int Value) { throw new NotImplementedException(); }
         public bool IsLoaded() { throw new NotImplementedException(); }
         public Group get_Groups(int Index) { throw new NotImplementedException(); }
         public Group GroupByName(string Name) { throw new NotImplementedException(); }
         public int FindGroup(Group Group) { throw new NotImplementedException(); }
         public Group CopyGroup(Group Group) { throw new NotImplementedException(); }
         public void DeleteGroup(Group Group) { throw new NotImplementedException(); }
-        public void SetLink(Unit LinkA, Unit LinkB, string LinkFootA, string LinkFootB) { throw new NotImplementedException(); }
         public Unit UnitAtPoint(double x, double y, object ExceptUnit) { throw new NotImplementedException(); }
     }
 }
