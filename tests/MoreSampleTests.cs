@@ -38,14 +38,14 @@ namespace csharpdemo.Tests
                 });
                 SampleWindow.Messages(() => w.Click("btnPrint"), dialog => Press(dialog, "OK"));
             }
-            string pdf = null;
-            for (int i = 0; i < 300 && pdf == null; i++)
+            string pdf = null, text = "";
+            for (int i = 0; i < 300 && !text.Contains("%%EOF"); i++)
             {
                 System.Threading.Thread.Sleep(100);
                 pdf = Directory.Exists(folder) ? Directory.GetFiles(folder, "*.pdf").Except(before).FirstOrDefault() : null;
+                text = pdf == null ? "" : File.ReadAllText(pdf);
             }
-            Assert.NotNull(pdf);
-            Match box = Regex.Match(File.ReadAllText(pdf), @"MediaBox \[0 0 (\d+) (\d+)\]");
+            Match box = Regex.Match(text, @"MediaBox \[0 0 (\d+) (\d+)\]");
             Assert.True(int.Parse(box.Groups[1].Value) > int.Parse(box.Groups[2].Value));
         }
 
