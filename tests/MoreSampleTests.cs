@@ -54,15 +54,15 @@ namespace csharpdemo.Tests
         {
             using (SampleWindow w = new SampleWindow("Usetimer"))
             {
-                DateTime end = DateTime.Now.AddSeconds(2.5);
-                while (DateTime.Now < end)
+                Sheet sheet = w.Vg().vg.ActiveSheet;
+                DateTime start = DateTime.Now;
+                while (!Equals(sheet.UnitByName("Counter").GetPropertyValue("Text"), 2.0) && DateTime.Now < start.AddSeconds(10))
                 {
                     Application.DoEvents();
                     System.Threading.Thread.Sleep(20);
                 }
-                Sheet sheet = w.Vg().vg.ActiveSheet;
-                Assert.Equal(2.0, sheet.UnitByName("Counter").GetPropertyValue("Text"));
                 Assert.Equal(60.0, sheet.UnitByName("Hand").Angle);
+                Assert.InRange((DateTime.Now - start).TotalSeconds, 1.9, 5);
             }
         }
 
