@@ -240,23 +240,6 @@ namespace vg
     [ComEventInterface(typeof(_IvgctrlEvents), typeof(_IvgctrlEvents_EventProvider)), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _IvgctrlEvents_Event
     {
-        event _IvgctrlEvents_OnCommandEventHandler OnCommand;
-        event _IvgctrlEvents_OnSelectChangeEventHandler OnSelectChange;
-        event _IvgctrlEvents_OnModifyChangeEventHandler OnModifyChange;
-        event _IvgctrlEvents_OnSheetChangeEventHandler OnSheetChange;
-        event _IvgctrlEvents_OnZoomChangeEventHandler OnZoomChange;
-        event _IvgctrlEvents_OnScrollEventHandler OnScroll;
-        event _IvgctrlEvents_OnAddUnitEventHandler OnAddUnit;
-        event _IvgctrlEvents_OnDeleteUnitEventHandler OnDeleteUnit;
-        event _IvgctrlEvents_OnClickEventHandler OnClick;
-        event _IvgctrlEvents_OnDblClickEventHandler OnDblClick;
-        event _IvgctrlEvents_OnMouseWheelEventHandler OnMouseWheel;
-        event _IvgctrlEvents_OnMouseMoveEventHandler OnMouseMove;
-        event _IvgctrlEvents_OnLButtonDownEventHandler OnLButtonDown;
-        event _IvgctrlEvents_OnLButtonUpEventHandler OnLButtonUp;
-        event _IvgctrlEvents_OnRButtonDownEventHandler OnRButtonDown;
-        event _IvgctrlEvents_OnRButtonUpEventHandler OnRButtonUp;
-        event _IvgctrlEvents_OnDropFileEventHandler OnDropFile;
     }
 
     /// <summary>

@@ -224,22 +224,5 @@ namespace vg {
         public virtual extern string DefaultPath { [return: MarshalAs(UnmanagedType.BStr)] get; }
         [DispId(2)]
         public virtual extern vg vg { [return: MarshalAs(UnmanagedType.Interface)] get; }
-        public virtual extern event _IvgctrlEvents_OnCommandEventHandler OnCommand;
-        public virtual extern event _IvgctrlEvents_OnSelectChangeEventHandler OnSelectChange;
-        public virtual extern event _IvgctrlEvents_OnModifyChangeEventHandler OnModifyChange;
-        public virtual extern event _IvgctrlEvents_OnSheetChangeEventHandler OnSheetChange;
-        public virtual extern event _IvgctrlEvents_OnZoomChangeEventHandler OnZoomChange;
-        public virtual extern event _IvgctrlEvents_OnScrollEventHandler OnScroll;
-        public virtual extern event _IvgctrlEvents_OnAddUnitEventHandler OnAddUnit;
-        public virtual extern event _IvgctrlEvents_OnDeleteUnitEventHandler OnDeleteUnit;
-        public virtual extern event _IvgctrlEvents_OnClickEventHandler OnClick;
-        public virtual extern event _IvgctrlEvents_OnDblClickEventHandler OnDblClick;
-        public virtual extern event _IvgctrlEvents_OnMouseWheelEventHandler OnMouseWheel;
-        public virtual extern event _IvgctrlEvents_OnMouseMoveEventHandler OnMouseMove;
-        public virtual extern event _IvgctrlEvents_OnLButtonDownEventHandler OnLButtonDown;
-        public virtual extern event _IvgctrlEvents_OnLButtonUpEventHandler OnLButtonUp;
-        public virtual extern event _IvgctrlEvents_OnRButtonDownEventHandler OnRButtonDown;
-        public virtual extern event _IvgctrlEvents_OnRButtonUpEventHandler OnRButtonUp;
-        public virtual extern event _IvgctrlEvents_OnDropFileEventHandler OnDropFile;
     }
 }
