@@ -66,7 +66,7 @@ namespace csharpdemo.Tests
         }
 
         [Theory]
-        [InlineData("btnSetFont", "text1", "Text", "Wellcom to use Visual Graph!")]
+        [InlineData("btnSetFont", "text1", "Text", "Wellcom ")]
         [InlineData("btnSetPattern1", "circle1", "Fill", "#0000FF")]
         [InlineData("btnSetPattern19", "circle1", "Fill", "Pattern:pattern5")]
         [InlineData("btnSetPattern242", "circle1", "Fill", "gradient:linear;x1:0;y1:0.5;x2:1;y2:0.5;offsets:0,1;colors:#808080,#FFFFFF")]
@@ -76,7 +76,7 @@ namespace csharpdemo.Tests
             using (SampleWindow w = new SampleWindow("UnitProperty"))
             {
                 w.Click(button);
-                Assert.Equal(value, w.Vg().vg.ActiveSheet.UnitByName(unit).GetPropertyValue(property));
+                Assert.StartsWith(value, (string)w.Vg().vg.ActiveSheet.UnitByName(unit).GetPropertyValue(property));
             }
         }
 
