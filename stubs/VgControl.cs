@@ -1,6 +1,6 @@
 // Stand-in for the drawing ActiveX control, which is outside code that can't be had. It loads a
-// document in design or run mode, draws it plainly and passes the mouse on to the wrapper's sink
-// in drawing coordinates.
+// document in design or run mode, draws it plainly (with scroll bars where it is larger than the
+// control) and passes the mouse on to the wrapper's sink in drawing coordinates.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -12,7 +12,7 @@ using System.Windows.Forms;
 namespace Axvg
 {
     [Guid("465bbd45-50e1-11d7-8803-00e09876bb62")]
-    internal class VgControl : Control, vg.Ivgctrl
+    internal class VgControl : ScrollableControl, vg.Ivgctrl
     {
         private static readonly List<VgControl> shown = new List<VgControl>();
         internal vg._IvgctrlEvents Sink;
@@ -45,8 +45,21 @@ namespace Axvg
         {
             foreach (VgControl control in shown)
             {
-                control.Invalidate();
+                control.UpdateView();
             }
+        }
+
+        /// <summary>
+        /// Redraws the document, with scroll bars where it is larger than the control.
+        /// </summary>
+        private void UpdateView()
+        {
+            if (Document != null && Document.Active != null)
+            {
+                RectangleF r = Document.Active.Box();
+                AutoScrollMinSize = Size.Ceiling(new SizeF(Math.Max(0, r.Right - Document.OffsetX) * Document.Zoom, Math.Max(0, r.Bottom - Document.OffsetY) * Document.Zoom));
+            }
+            Invalidate();
         }
 
         public string DefaultPath
@@ -73,7 +86,7 @@ namespace Axvg
         {
             Document = document;
             document.View = this;
-            Invalidate();
+            UpdateView();
             return document;
         }
 
@@ -82,12 +95,13 @@ namespace Axvg
         public void AddFunction(string Name, string Params, int Ret, int Proc) { throw new NotImplementedException(); }
 
         /// <summary>
-        /// Drawing to pixels: the document's zoom and offset, with y turned upward when its
-        /// Coordinate is 1.
+        /// Drawing to pixels: the scroll position, the document's zoom and offset, with y turned
+        /// upward when its Coordinate is 1.
         /// </summary>
         private Matrix ViewMatrix()
         {
             Matrix m = new Matrix();
+            m.Translate(AutoScrollPosition.X, AutoScrollPosition.Y);
             if (Document.Coordinate == 1)
             {
                 m.Translate(0, ClientSize.Height);
@@ -158,8 +172,10 @@ namespace Axvg
                 return;
             }
             if (Sink != null) Sink.OnLButtonUp(p.X, p.Y);
-            VgNode unit = Document.Click(dragStart, p);
+            VgNode unit = Document.Click(dragStart, p, (ModifierKeys & Keys.Shift) != 0);
             if (Sink != null) Sink.OnClick();
+            string script = unit == null || Document.IsDesignMode ? null : Convert.ToString(unit.Get("OnClick"));
+            if (!string.IsNullOrEmpty(script)) unit.Execute(script);
             string command = unit == null || Document.IsDesignMode ? null : Convert.ToString(unit.Get("Command"));
             if (!string.IsNullOrEmpty(command) && Sink != null)
             {

@@ -131,10 +131,11 @@ namespace Axvg
 
         /// <summary>
         /// A click from start to end. In design mode it places the unit that NewUnit started, or
-        /// selects the unit under the cursor; in run mode a unit with a ModalResult closes a modal
-        /// document. Returns the unit under the cursor.
+        /// selects the unit under the cursor (with Shift held, adds it to the selection or takes
+        /// it out); in run mode a unit with a ModalResult closes a modal document. Returns the
+        /// unit under the cursor.
         /// </summary>
-        internal VgNode Click(PointF start, PointF end)
+        internal VgNode Click(PointF start, PointF end, bool shift)
         {
             VgNode unit = Active.UnitAt(end, null);
             if (IsDesignMode && pending != null)
@@ -144,8 +145,8 @@ namespace Axvg
             }
             else if (IsDesignMode)
             {
-                Selected.Items.Clear();
-                if (unit != null) Selected.Items.Add(unit);
+                if (!shift) Selected.Items.Clear();
+                if (unit != null && !Selected.Items.Remove(unit)) Selected.Items.Add(unit);
             }
             else if (unit != null && unit.Get("ModalResult") != null && modalForm != null)
             {

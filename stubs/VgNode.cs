@@ -294,7 +294,7 @@ namespace Axvg
 
         public object Parent
         {
-            get { return ParentNode; }
+            get { return isSheet ? (object)Doc : ParentNode; }
         }
 
         public object Owner
@@ -350,9 +350,22 @@ namespace Axvg
             VgControl.RefreshAll();
         }
 
+        /// <summary>
+        /// Sets the unit's box; its child units are moved and scaled with it.
+        /// </summary>
         public void SetBounds(double Left, double Top, double Width, double Height)
         {
-            MoveTo(Left, Top);
+            double sx = this.Width == 0 ? 1 : Width / this.Width, sy = this.Height == 0 ? 1 : Height / this.Height;
+            foreach (VgNode unit in Descendants())
+            {
+                unit.Set("Left", Left + (unit.Left - this.Left) * sx);
+                unit.Set("Top", Top + (unit.Top - this.Top) * sy);
+                unit.Set("Width", unit.Width * sx);
+                unit.Set("Height", unit.Height * sy);
+                for (int i = 0; i < unit.Points.Count; i++) unit.Points[i] = new PointF(unit.Points[i].X * (float)sx, unit.Points[i].Y * (float)sy);
+            }
+            Set("Left", Left);
+            Set("Top", Top);
             Set("Width", Width);
             Set("Height", Height);
         }
@@ -413,7 +426,7 @@ namespace Axvg
             {
                 copy = new VgNode(Doc, this, "", "element");
                 copy.Children.AddRange(source.Children.Select(c => c.Clone(Doc, copy)));
-                RectangleF r = copy.Box();
+                RectangleF r = source.Box();
                 copy.Set("Left", r.X);
                 copy.Set("Top", r.Y);
                 copy.Set("Width", r.Width);

@@ -2,8 +2,8 @@
 // return the value of the last statement that is not an assignment):
 // statements split by ';', assignment, calls, if ... then ... end if, while ... wend, + - * /,
 // comparisons, 'strings', $hex numbers, and names resolved without regard to case: locals, the
-// unit's properties (with x[i], y[i], PointCount, Units[i] and UnitCount), and the units of its
-// sheet by name.
+// unit's properties (with x[i], y[i], PointCount, Units[i] and UnitCount), the units of its
+// sheet by name, then its sheet's properties (such as cursheet); AddUnit on a sheet it holds.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -183,21 +183,33 @@ namespace Axvg
             if (!char.IsLetter(name[0]) && name[0] != '_') throw new FormatException("Unexpected '" + name + "' in script");
             if (Take("("))
             {
-                List<Func<object>> args = new List<Func<object>>();
-                while (!Take(")"))
-                {
-                    args.Add(Expression());
-                    Take(",");
-                }
+                List<Func<object>> args = Arguments();
                 return new Reference { Get = () => Call(name, args.Select(a => a()).ToList()) };
             }
             Reference reference = Member(() => self, name, true);
             while (Take("."))
             {
                 Reference owner = reference;
-                reference = Member(() => owner.Get(), Next(), false);
+                string member = Next();
+                if (Take("("))
+                {
+                    List<Func<object>> args = Arguments();
+                    reference = new Reference { Get = () => CallOn((VgNode)owner.Get(), member, args.Select(a => a()).ToList()) };
+                }
+                else reference = Member(() => owner.Get(), member, false);
             }
             return reference;
+        }
+
+        private List<Func<object>> Arguments()
+        {
+            List<Func<object>> args = new List<Func<object>>();
+            while (!Take(")"))
+            {
+                args.Add(Expression());
+                Take(",");
+            }
+            return args;
         }
 
         private Reference Member(Func<object> owner, string name, bool local)
@@ -222,7 +234,7 @@ namespace Axvg
                     if (Has(self, name)) return Get(self, name);
                     VgNode sheet = self;
                     while (sheet.ParentNode != null) sheet = sheet.ParentNode;
-                    object unit = self.UnitByName(name) ?? sheet.UnitByName(name);
+                    object unit = self.UnitByName(name) ?? sheet.UnitByName(name) ?? (sheet.Find(name) == null ? null : sheet.Get(name));
                     if (unit == null) throw new MissingMemberException("Unknown name '" + name + "' in script");
                     return unit;
                 },
@@ -302,6 +314,16 @@ namespace Axvg
                     return null;
                 default: throw new MissingMethodException("Unknown function '" + name + "' in script");
             }
+        }
+
+        /// <summary>
+        /// A method of a unit or sheet that the script holds: AddUnit(lib, class) adds a plain
+        /// shape of that class when lib is not a document.
+        /// </summary>
+        private static object CallOn(VgNode node, string name, List<object> args)
+        {
+            if (!string.Equals(name, "AddUnit", StringComparison.OrdinalIgnoreCase)) throw new MissingMethodException("Unknown method '" + name + "' in script");
+            return node.AddUnit(args[0] as VgDocument, Convert.ToString(args[1]));
         }
 
         private static bool Number(object value, out double number)

@@ -1,4 +1,6 @@
+using System.Drawing;
 using System.Linq;
+using System.Windows.Forms;
 using vg;
 using Xunit;
 
@@ -38,9 +40,27 @@ namespace csharpdemo.Tests
             using (SampleWindow w = new SampleWindow("DrawNewunitByMouse"))
             {
                 w.Click(button);
-                Assert.Equal(name, Doc(w).Selection.get_Units(0).Name);
+                Unit unit = Doc(w).Selection.get_Units(0);
+                Assert.Equal(name, unit.Name);
                 Assert.Equal(1, Doc(w).ActiveSheet.UnitCount);
+                SampleWindow.Mouse(w.Vg(), "OnMouseDown", 50, 60);
+                SampleWindow.Mouse(w.Vg(), "OnMouseUp", 250, 360);
+                int children = (int)(double)unit.Execute("UnitCount");
+                if (children > 0) Assert.Equal(360, Enumerable.Range(0, children).Max(i => unit.get_Units(i).Bottom));
             }
+        }
+
+        /// <summary>
+        /// Draws rect1 at 10,10-60,60 and then circle1 at 100,10-150,60, which stays selected.
+        /// </summary>
+        private static void DrawRectAndCircle(SampleWindow w)
+        {
+            w.Click("btnRect");
+            SampleWindow.Mouse(w.Vg(), "OnMouseDown", 10, 10);
+            SampleWindow.Mouse(w.Vg(), "OnMouseUp", 60, 60);
+            w.Click("btncircle");
+            SampleWindow.Mouse(w.Vg(), "OnMouseDown", 100, 10);
+            SampleWindow.Mouse(w.Vg(), "OnMouseUp", 150, 60);
         }
 
         [Fact]
@@ -49,13 +69,13 @@ namespace csharpdemo.Tests
             using (SampleWindow w = new SampleWindow("DrawNewunitByMouse"))
             {
                 Assert.Equal(new[] { "Please select a unit first." }, w.Messages("btnDelUnit"));
-                w.Click("btnRect");
-                w.Click("btncircle");
-                Doc(w).Selection.Add(Doc(w).ActiveSheet.get_Units(0));
+                DrawRectAndCircle(w);
+                SampleWindow.ShiftClick(w.Vg(), 30, 30);
                 Assert.Equal(new[] { "circle1,rect1," }, w.Messages("btnEnumselectedunits"));
                 Assert.Equal(new[] { "Please select a unit first." }, w.Messages("btnDelUnit"));
-                Doc(w).Selection.Clear();
-                Doc(w).Selection.Add(Doc(w).ActiveSheet.get_Units(0));
+                SampleWindow.ShiftClick(w.Vg(), 120, 30);
+                Assert.Equal(new[] { "rect1," }, w.Messages("btnEnumselectedunits"));
+                SampleWindow.MouseClick(w.Vg(), 30, 30);
                 w.Click("btnDelUnit");
                 Assert.Equal("circle1", Doc(w).ActiveSheet.get_Units(0).Name);
                 Assert.Equal(1, Doc(w).ActiveSheet.UnitCount);
@@ -68,9 +88,8 @@ namespace csharpdemo.Tests
             using (SampleWindow w = new SampleWindow("DrawNewunitByMouse"))
             {
                 Assert.Equal(new[] { "There are no units selected." }, w.Messages("btnDeleteselectedunits"));
-                w.Click("btnRect");
-                w.Click("btncircle");
-                Doc(w).Selection.Add(Doc(w).ActiveSheet.get_Units(0));
+                DrawRectAndCircle(w);
+                SampleWindow.ShiftClick(w.Vg(), 30, 30);
                 w.Click("btnDeleteselectedunits");
                 Assert.Equal(0, Doc(w).ActiveSheet.UnitCount);
                 w.Click("btnUndo");
@@ -99,6 +118,12 @@ namespace csharpdemo.Tests
                 Unit unit = Doc(w).ActiveSheet.get_Units(0);
                 Assert.Equal(name, unit.Name);
                 Assert.Equal(new[] { left, top, right, bottom }, new[] { unit.Left, unit.Top, unit.Right, unit.Bottom });
+                double x = 0;
+                w.Vg().OnMouseMove += (s, e) => x = e.x;
+                ScrollableControl view = (ScrollableControl)w.Vg().Controls[0];
+                view.AutoScrollPosition = new Point(10000, 0);
+                SampleWindow.Mouse(w.Vg(), "OnMouseMove", view.ClientSize.Width - 1, 10);
+                Assert.True(x >= right - 1, "scrolled to the end, the drawing shows x up to " + x);
             }
         }
 
@@ -125,6 +150,7 @@ namespace csharpdemo.Tests
                 w.Click("button2");
                 Unit element = sub4.ActiveSheet.get_Units(0);
                 Assert.Equal(1, sub4.ActiveSheet.UnitCount);
+                Assert.Equal(new[] { 10.0, 30.0, 180.0, 110.0 }, new[] { element.Left, element.Top, element.Right, element.Bottom });
                 Assert.NotNull(element.UnitByName("pie1"));
                 Assert.Same(element, sub4.Selection.get_Units(0));
                 Sheet before = sub3.ActiveSheet;

@@ -18,12 +18,15 @@ namespace csharpdemo.Tests
         }
 
         [Fact]
-        public void DesignModeBarActsOnTheEmptyDrawing()
+        public void DesignModeBarAddsAUnitThatCanBeSelected()
         {
             using (SampleWindow w = new SampleWindow("DesignModeWithMultipleActiveX"))
             {
-                Assert.Equal(0, w.Vg("vg1").vg.ActiveSheet.UnitCount);
-                Assert.Same(w.Vg("vg1").vg.ActiveSheet, w.Vg("vg2").vg.ActiveSheet.GetPropertyValue("cursheet"));
+                SampleWindow.MouseClick(w.Vg("vg2"), 100, 15);
+                Unit circle = w.Vg("vg1").vg.ActiveSheet.get_Units(0);
+                Assert.Equal("circle1", circle.Name);
+                SampleWindow.MouseClick(w.Vg("vg1"), (int)circle.Left + 30, (int)circle.Top + 20);
+                Assert.Same(circle, w.Vg("vg1").vg.Selection.get_Units(0));
             }
         }
 

@@ -48,11 +48,15 @@ namespace csharpdemo.Tests
         }
 
         [Fact]
-        public void ControlBarActsOnTheRunningDrawing()
+        public void ControlBarButtonsAddUnitsBesideTheLastToTheRunningDrawing()
         {
             using (SampleWindow w = new SampleWindow("RunModeWithMultipleActiveX"))
             {
-                Assert.Same(w.Vg("vg1").vg.ActiveSheet, w.Vg("vg2").vg.ActiveSheet.GetPropertyValue("cursheet"));
+                SampleWindow.MouseClick(w.Vg("vg2"), 20, 15);
+                SampleWindow.MouseClick(w.Vg("vg2"), 100, 15);
+                Sheet sheet = w.Vg("vg1").vg.ActiveSheet;
+                Assert.Equal(new[] { "rect1", "circle1" }, new[] { sheet.get_Units(0).Name, sheet.get_Units(1).Name });
+                Assert.True(sheet.get_Units(1).Left >= sheet.get_Units(0).Right);
             }
         }
 
@@ -61,10 +65,14 @@ namespace csharpdemo.Tests
         {
             using (SampleWindow w = new SampleWindow("UseDocumentcoordinate"))
             {
+                SampleWindow.MouseClick(w.Vg(), 150, 90);
+                Assert.Equal("rect1", w.Vg().vg.Selection.get_Units(0).Name);
                 w.Click("button2");
-                Assert.Equal(1, w.Vg().vg.Coordinate);
+                SampleWindow.MouseClick(w.Vg(), 150, 90);
+                Assert.Equal(0, w.Vg().vg.Selection.UnitCount);
                 w.Click("button1");
-                Assert.Equal(0, w.Vg().vg.Coordinate);
+                SampleWindow.MouseClick(w.Vg(), 150, 90);
+                Assert.Equal("rect1", w.Vg().vg.Selection.get_Units(0).Name);
             }
         }
     }

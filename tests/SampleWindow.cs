@@ -90,6 +90,19 @@ namespace csharpdemo.Tests
             Mouse(vg, "OnMouseUp", x, y);
         }
 
+        /// <summary>
+        /// MouseClick with Shift held. Control.ModifierKeys reads Mono's X11 keyboard state, which
+        /// key events set.
+        /// </summary>
+        internal static void ShiftClick(Control vg, int x, int y)
+        {
+            object keyboard = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUIX11").GetField("Keyboard", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            byte[] keys = (byte[])keyboard.GetType().GetField("key_state_table", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(keyboard);
+            keys[(int)Keys.ShiftKey] = 0x80;
+            MouseClick(vg, x, y);
+            keys[(int)Keys.ShiftKey] = 0;
+        }
+
         public void Dispose()
         {
             main.Close();

@@ -71,7 +71,7 @@ namespace csharpdemo.Tests
             {
                 Assert.Equal(new[] { "Parent of the arrow line is : element1" }, w.Messages("btnLineparent"));
                 Assert.Equal(new[] { "Parent of the element is : Sheet1" }, w.Messages("btnElementparent"));
-                Assert.Equal(new[] { "Parent of the sheet is : " }, w.Messages("btnSheetParent"));
+                Assert.Equal(new[] { "Parent of the sheet is : " + w.Vg().vg }, w.Messages("btnSheetParent"));
                 Assert.EndsWith("source/unit.xml", w.Messages("btnOwner1").Single());
             }
         }
