@@ -14,6 +14,8 @@ namespace csharpdemo.Tests
             string pVal = "";
             multicaster.OnCommand("open", ref pVal);
             Assert.Equal("open done", pVal);
+            // The control reads the reply back only if pVal is marshaled out as well as in.
+            Assert.True(typeof(vg._IvgctrlEvents).GetMethod("OnCommand").GetParameters()[1].IsOut);
         }
     }
 }

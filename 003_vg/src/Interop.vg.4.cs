@@ -183,7 +183,7 @@ namespace vg
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1)]
-        void OnCommand([In, MarshalAs(UnmanagedType.BStr)] string ACommand, [In, MarshalAs(UnmanagedType.BStr)] ref string pVal);
+        void OnCommand([In, MarshalAs(UnmanagedType.BStr)] string ACommand, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string pVal);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(2)]
         void OnSelectChange();
@@ -283,5 +283,5 @@ namespace vg
     /// by a handler is not passed back to the control.
     /// </summary>
     [ComVisible(false)]
-    public delegate void _IvgctrlEvents_OnCommandEventHandler([In, MarshalAs(UnmanagedType.BStr)] string ACommand, [In, MarshalAs(UnmanagedType.BStr)] ref string pVal);
+    public delegate void _IvgctrlEvents_OnCommandEventHandler([In, MarshalAs(UnmanagedType.BStr)] string ACommand, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string pVal);
 }
