@@ -5,14 +5,14 @@ namespace vg {
     
     
     /// <summary>
-    /// TypeLibType 4160 is FDual | FDispatchable, so the interface can be called through both its
+    /// FDual | FDispatchable means the interface can be called through both its
     /// vtable and IDispatch. Declaration order fixes each method's vtable slot, so reordering,
     /// inserting or removing a member shifts every later call to the wrong native function. DispIds
     /// only matter for late-bound calls and need not be contiguous.
     /// </summary>
     [Guid("465BBD3B-50E1-11D7-8803-00E09876BB62")]
     [ComImport()]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IUnit {
         
         /// <summary>

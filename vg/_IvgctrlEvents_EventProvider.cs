@@ -35,7 +35,7 @@ namespace vg
                 0x88, 0x03, 0x00, 0xe0, 0x98, 0x76, 0xbb, 0x62
             });
             m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)connectionPoint;
+            m_ConnectionPoint = connectionPoint;
             // A new list is built on each Init, so helpers from an earlier connection never carry
             // over.
             m_aEventSinkHelpers = new System.Collections.ArrayList();

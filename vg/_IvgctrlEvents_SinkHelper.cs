@@ -30,16 +30,16 @@ namespace vg {
         /// </summary>
         public int m_dwCookie;
         /// <summary>
-        /// psReturn is passed by reference so the handler can hand a reply string back to the
+        /// pVal is passed by reference so the handler can hand a reply string back to the
         /// control; with no handler it comes back unchanged.
         /// </summary>
-        public void OnCommand(string wParams, ref string psReturn) {
+        public void OnCommand(string ACommand, ref string pVal) {
             // Each forwarder checks for null first because a notification may arrive for an event
             // nobody has subscribed to, and invoking a null delegate would throw.
             if (m_OnCommandDelegate != null) {
                 // Only this one delegate field is invoked; several handlers run only if they were
                 // combined into it beforehand.
-                m_OnCommandDelegate(wParams, ref psReturn);
+                m_OnCommandDelegate(ACommand, ref pVal);
                 return;
             }
         }
@@ -74,17 +74,17 @@ namespace vg {
             }
         }
         /// <summary>
-        /// pUnit is the element just added; the same object is passed straight to the handler.
+        /// AUnit is the element just added; the same object is passed straight to the handler.
         /// </summary>
-        public void OnAddUnit(Unit pUnit) {
+        public void OnAddUnit(Unit AUnit) {
             if (m_OnAddUnitDelegate != null) {
-                m_OnAddUnitDelegate(pUnit);
+                m_OnAddUnitDelegate(AUnit);
                 return;
             }
         }
-        public void OnDeleteUnit(Unit pUnit) {
+        public void OnDeleteUnit(Unit AUnit) {
             if (m_OnDeleteUnitDelegate != null) {
-                m_OnDeleteUnitDelegate(pUnit);
+                m_OnDeleteUnitDelegate(AUnit);
                 return;
             }
         }
@@ -104,9 +104,9 @@ namespace vg {
         /// The wheel reports only a bool, so handlers get the rotation direction as true or false
         /// and no distance.
         /// </summary>
-        public void OnMouseWheel(bool bRotation) {
+        public void OnMouseWheel(bool Forward) {
             if (m_OnMouseWheelDelegate != null) {
-                m_OnMouseWheelDelegate(bRotation);
+                m_OnMouseWheelDelegate(Forward);
                 return;
             }
         }
@@ -114,39 +114,39 @@ namespace vg {
         /// Coordinates are doubles exactly as the control sends them; no conversion happens here,
         /// so any scaling falls to the handler.
         /// </summary>
-        public void OnMouseMove(double nX, double nY) {
+        public void OnMouseMove(double x, double y) {
             if (m_OnMouseMoveDelegate != null) {
-                m_OnMouseMoveDelegate(nX, nY);
+                m_OnMouseMoveDelegate(x, y);
                 return;
             }
         }
-        public void OnLButtonDown(double nX, double nY) {
+        public void OnLButtonDown(double x, double y) {
             if (m_OnLButtonDownDelegate != null) {
-                m_OnLButtonDownDelegate(nX, nY);
+                m_OnLButtonDownDelegate(x, y);
                 return;
             }
         }
-        public void OnLButtonUp(double nX, double nY) {
+        public void OnLButtonUp(double x, double y) {
             if (m_OnLButtonUpDelegate != null) {
-                m_OnLButtonUpDelegate(nX, nY);
+                m_OnLButtonUpDelegate(x, y);
                 return;
             }
         }
-        public void OnRButtonDown(double nX, double nY) {
+        public void OnRButtonDown(double x, double y) {
             if (m_OnRButtonDownDelegate != null) {
-                m_OnRButtonDownDelegate(nX, nY);
+                m_OnRButtonDownDelegate(x, y);
                 return;
             }
         }
-        public void OnRButtonUp(double nX, double nY) {
+        public void OnRButtonUp(double x, double y) {
             if (m_OnRButtonUpDelegate != null) {
-                m_OnRButtonUpDelegate(nX, nY);
+                m_OnRButtonUpDelegate(x, y);
                 return;
             }
         }
-        public void OnDropFile(string wPath) {
+        public void OnDropFile(string AFileName) {
             if (m_OnDropFileDelegate != null) {
-                m_OnDropFileDelegate(wPath);
+                m_OnDropFileDelegate(AFileName);
                 return;
             }
         }

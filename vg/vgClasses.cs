@@ -10,8 +10,8 @@ namespace vg {
     /// </summary>
     [GuidAttribute("465BBD42-50E1-11D7-8803-00E09876BB62")]
     [ComImportAttribute()]
-    [TypeLibTypeAttribute(((short)(18)))]
-    [ClassInterfaceAttribute(((short)(0)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FHidden)]
+    [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class vgClass : Ivg, vg {
         
         /// <summary>
@@ -193,8 +193,8 @@ namespace vg {
     /// </summary>
     [GuidAttribute("465BBD45-50E1-11D7-8803-00E09876BB62")]
     [ComImportAttribute()]
-    [TypeLibTypeAttribute(((short)(34)))]
-    [ClassInterfaceAttribute(((short)(0)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
+    [ClassInterfaceAttribute(ClassInterfaceType.None)]
     [ComSourceInterfacesAttribute("vg._IvgctrlEvents\0\0")]
     public class vgctrlClass : Ivgctrl, vgctrl, _IvgctrlEvents_Event {
         
