@@ -19,11 +19,11 @@ namespace csharpdemo
         private void FrmDrawNewunitByMouse_Load(object sender, EventArgs e)
         {
             // run toolbar tbl
-            this.toolbar.Run((this.vg1.DefaultPath + "..\\source\\newunit.xml"));
+            this.toolbar.Run(this.vg1.DefaultPath + "..\\source\\newunit.xml");
             // design mainwin tbl
             this.vg1.Design(""); 
-            ((Ivg)this.toolbar.vg).ActiveSheet.SetPropertyValue
-                ("cursheet", ((Ivg)this.vg1.vg).ActiveSheet);
+            this.toolbar.vg.ActiveSheet.SetPropertyValue
+                ("cursheet", this.vg1.vg.ActiveSheet);
             // Overrides the designer height of 192. Both controls dock to the top, with vg1 below
             // the toolbar, so this also sets how high vg1 starts.
             this.toolbar.Height = 40;
@@ -31,15 +31,15 @@ namespace csharpdemo
         // simple unit
         private void btnRect_Click(object sender, EventArgs e)
         {
-            ((Ivg)this.vg1.vg).NewUnit(null, "rect");
+            this.vg1.vg.NewUnit(null, "rect");
         }
         private void btnline_Click(object sender, EventArgs e)
         {
-            ((Ivg)this.vg1.vg).NewUnit(null, "line");
+            this.vg1.vg.NewUnit(null, "line");
         }
         private void btncircle_Click(object sender, EventArgs e)
         {
-            ((Ivg)this.vg1.vg).NewUnit(null, "circle");
+            this.vg1.vg.NewUnit(null, "circle");
         }
 
         // complex unit
@@ -48,46 +48,46 @@ namespace csharpdemo
             // Each click loads controls.tbl as a separate library, creates the named symbol from
             // it, then frees the library. NewUnit can return null, hence the check before Lib is
             // set.
-            vg.vg iVG_Unregular = ((Ivg)this.vg1.vg).Create((this.vg1.DefaultPath + "controls.tbl"), true, false); 
+            vg.vg library = this.vg1.vg.Create(this.vg1.DefaultPath + "controls.tbl", true, false); 
             // create a complex unit
-            Unit DrawUnit = ((Ivg)this.vg1.vg).NewUnit(iVG_Unregular, "button");  // create new unit                   
-            if (DrawUnit != null)  DrawUnit.Lib = ((Ivg)this.vg1.vg).FileName; // set lib name 
-            ((Ivg)iVG_Unregular).Free();  // release
+            Unit DrawUnit = this.vg1.vg.NewUnit(library, "button");  // create new unit                   
+            if (DrawUnit != null)  DrawUnit.Lib = this.vg1.vg.FileName; // set lib name 
+            library.Free();  // release
         }
         private void btnlistbox_Click(object sender, EventArgs e)
         {
-            vg.vg iVG_Unregular = ((Ivg)this.vg1.vg).Create((this.vg1.DefaultPath + "controls.tbl"), true, false);
-            Unit DrawUnit = ((Ivg)this.vg1.vg).NewUnit(iVG_Unregular, "listbox");
-            if (DrawUnit != null)  DrawUnit.Lib = ((Ivg)this.vg1.vg).FileName; // set lib name                    
-            ((Ivg)iVG_Unregular).Free();
+            vg.vg library = this.vg1.vg.Create(this.vg1.DefaultPath + "controls.tbl", true, false);
+            Unit DrawUnit = this.vg1.vg.NewUnit(library, "listbox");
+            if (DrawUnit != null)  DrawUnit.Lib = this.vg1.vg.FileName; // set lib name                    
+            library.Free();
         }
         private void btnscrollbar_Click(object sender, EventArgs e)
         {
-            vg.vg iVG_Unregular = ((Ivg)this.vg1.vg).Create((this.vg1.DefaultPath + "controls.tbl"), true, false);
-            ((Ivg)this.vg1.vg).NewUnit(iVG_Unregular, "vscrollbar");
-            ((Ivg)iVG_Unregular).Free();
+            vg.vg library = this.vg1.vg.Create(this.vg1.DefaultPath + "controls.tbl", true, false);
+            this.vg1.vg.NewUnit(library, "vscrollbar");
+            library.Free();
         }
         private void btntransformer_Click(object sender, EventArgs e)
         {
-            vg.vg iVG_Unregular = ((Ivg)this.vg1.vg).Create((this.vg1.DefaultPath + "..\\source\\power.xml"), true, false);
-            ((Ivg)this.vg1.vg).NewUnit(iVG_Unregular, "TransformerB");
-            ((Ivg)iVG_Unregular).Free();
+            vg.vg library = this.vg1.vg.Create(this.vg1.DefaultPath + "..\\source\\power.xml", true, false);
+            this.vg1.vg.NewUnit(library, "TransformerB");
+            library.Free();
         }
         private void btnground_Click(object sender, EventArgs e)
         {
-            vg.vg iVG_Unregular = ((Ivg)this.vg1.vg).Create((this.vg1.DefaultPath + "..\\source\\power.xml"), true, false);
-            ((Ivg)this.vg1.vg).NewUnit(iVG_Unregular, "VGround");
-            ((Ivg)iVG_Unregular).Free();
+            vg.vg library = this.vg1.vg.Create(this.vg1.DefaultPath + "..\\source\\power.xml", true, false);
+            this.vg1.vg.NewUnit(library, "VGround");
+            library.Free();
         }
 
         // select a unit  delete
         private void btnDelUnit_Click(object sender, EventArgs e)
         {
             // Exactly one selected unit is required; two or more get the same message as none.
-            if (((Ivg)this.vg1.vg).Selection.UnitCount == 1)
+            if (this.vg1.vg.Selection.UnitCount == 1)
             {
-                Unit unitToDelete = ((Ivg)this.vg1.vg).Selection.get_Units(0);
-                ((Ivg)this.vg1.vg).ActiveSheet.DeleteUnit(unitToDelete);
+                Unit unitToDelete = this.vg1.vg.Selection.get_Units(0);
+                this.vg1.vg.ActiveSheet.DeleteUnit(unitToDelete);
             }
             else MessageBox.Show("Please select a unit first.");
         }
@@ -98,31 +98,31 @@ namespace csharpdemo
             // box.
             int i = 0;
             string str = "";
-            while (i < ((Ivg)this.vg1.vg).Selection.UnitCount)
+            while (i < this.vg1.vg.Selection.UnitCount)
             {
-                Unit selecetdUnit = ((Ivg)this.vg1.vg).Selection.get_Units(i);
-                str = str + selecetdUnit.Name + ",";
+                Unit selectedUnit = this.vg1.vg.Selection.get_Units(i);
+                str = str + selectedUnit.Name + ",";
                 i++;
             }
             MessageBox.Show(str);
         }
         private void btnDeleteselectedunits_Click(object sender, EventArgs e)
         {
-            if (((Ivg)this.vg1.vg).Selection.UnitCount != 0)
+            if (this.vg1.vg.Selection.UnitCount != 0)
             {
-                ((Ivg)this.vg1.vg).DeleteSelection();
+                this.vg1.vg.DeleteSelection();
             }
             else MessageBox.Show("There are no units selected.");
         }
 
         private void btnUndo_Click(object sender, EventArgs e)
         {
-            ((Ivg)this.vg1.vg).Undo();
+            this.vg1.vg.Undo();
         }
 
         private void btnRedo_Click(object sender, EventArgs e)
         {
-            ((Ivg)this.vg1.vg).Redo();
+            this.vg1.vg.Redo();
         }
         
         

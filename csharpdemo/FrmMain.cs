@@ -21,7 +21,7 @@ namespace csharpdemo
             }
             // The button name minus its three-letter prefix picks the form, so "btnUsePaper" opens
             // csharpdemo.FrmUsePaper; a renamed button needs a matching form class.
-            string childDialogTypeString = "csharpdemo.Frm" + ((Button)sender).Name.Substring(3).ToString();
+            string childDialogTypeString = "csharpdemo.Frm" + ((Button)sender).Name.Substring(3);
             frmchildDialog = Activator.CreateInstance(Type.GetType(childDialogTypeString)) as Form;
 
             frmchildDialog.FormBorderStyle = FormBorderStyle.None;

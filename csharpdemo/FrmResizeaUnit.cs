@@ -16,44 +16,44 @@ namespace csharpdemo
         /// </summary>
         private void FrmResizeUnit_Load(object sender, EventArgs e)
         {
-            this.vg1.Design(this.vg1.DefaultPath + (@"..\source\onresize.xml"));
+            this.vg1.Design(this.vg1.DefaultPath + @"..\source\onresize.xml");
         }
 
         private void btnGetUnitSize_Click(object sender, EventArgs e)
         {
-            Unit pUnit = ((Ivg)this.vg1.vg).ActiveSheet.UnitByName("element2");
+            Unit pUnit = this.vg1.vg.ActiveSheet.UnitByName("element2");
             if (pUnit != null) MessageBox.Show("[" + pUnit.Left + "," + pUnit.Top + "]" + "-[" + pUnit.Right + "," + pUnit.Bottom + "]");
         }
 
         private void btnSetUnitSize_Click(object sender, EventArgs e)
         {
-            Unit pUnit = ((Ivg)this.vg1.vg).ActiveSheet.UnitByName("element2");
+            Unit pUnit = this.vg1.vg.ActiveSheet.UnitByName("element2");
             if (pUnit != null)
                 pUnit.SetBounds(100.0, 200.0, 300.0, 60.0);
         }
 
         private void btnSetOrigin_Click(object sender, EventArgs e)
         {
-            Unit pUnit = ((Ivg)this.vg1.vg).ActiveSheet.UnitByName("element2");
-            ((Ivg)this.vg1.vg).Selection.Clear();
-            ((Ivg)this.vg1.vg).Selection.Add(pUnit);
+            Unit pUnit = this.vg1.vg.ActiveSheet.UnitByName("element2");
+            this.vg1.vg.Selection.Clear();
+            this.vg1.vg.Selection.Add(pUnit);
             // The unit is selected and the sheet is passed as CurSheet before the modal dialog
             // opens. Free runs only after ShowModal returns, and Rotate runs after that.
-            vg.vg vg_Regular = ((Ivg)this.vg1.vg).Create(this.vg1.DefaultPath + (@"..\source\orgdlg.xml"), false, false);
-            vg_Regular.ActiveSheet.SetPropertyValue("CurSheet", ((Ivg)this.vg1.vg).ActiveSheet);
-            ((Ivg)vg_Regular).ShowModal();
-            ((Ivg)vg_Regular).Free();
-            ((Ivg)this.vg1.vg).Rotate();
+            vg.vg dialog = this.vg1.vg.Create(this.vg1.DefaultPath + @"..\source\orgdlg.xml", false, false);
+            dialog.ActiveSheet.SetPropertyValue("CurSheet", this.vg1.vg.ActiveSheet);
+            dialog.ShowModal();
+            dialog.Free();
+            this.vg1.vg.Rotate();
         }
 
         private void btnSetProtect_Click(object sender, EventArgs e)
         {
-            Unit pUnit = ((Ivg)this.vg1.vg).ActiveSheet.UnitByName("element2");
+            Unit pUnit = this.vg1.vg.ActiveSheet.UnitByName("element2");
             if (pUnit != null)
             {
                 pUnit.Protect = 56;
-                ((Ivg)this.vg1.vg).Selection.Clear();
-                ((Ivg)this.vg1.vg).Selection.Add(pUnit);
+                this.vg1.vg.Selection.Clear();
+                this.vg1.vg.Selection.Add(pUnit);
             }
         }
     }

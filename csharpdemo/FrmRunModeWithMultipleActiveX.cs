@@ -20,7 +20,7 @@ namespace csharpdemo
         {
             this.vg1.Run("");
             this.vg2.Run(this.vg1.DefaultPath + @"controlbar.tbl");
-            ((Ivg)this.vg2.vg).ActiveSheet.SetPropertyValue("cursheet", (Sheet)((Ivg)this.vg1.vg).ActiveSheet);
+            this.vg2.vg.ActiveSheet.SetPropertyValue("cursheet", this.vg1.vg.ActiveSheet);
         }
     }
 }

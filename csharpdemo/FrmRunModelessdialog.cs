@@ -15,7 +15,7 @@ namespace csharpdemo
         /// </summary>
         private void FrmRunModelessdialog_Load(object sender, EventArgs e)
         {
-            this.vg1.Run(this.vg1.DefaultPath + (@"..\source\size.xml"));
+            this.vg1.Run(this.vg1.DefaultPath + @"..\source\size.xml");
         }
 
     }

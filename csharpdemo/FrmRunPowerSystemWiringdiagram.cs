@@ -30,7 +30,6 @@ namespace csharpdemo
                 vg.Unit d = vg1.vg.ActiveSheet.get_Units(i);
                 if (d.Type == "DZB")
                 {
-                    Object b = d.GetPropertyValue("Value");
                     // This sets the string "True", while the script in btnOpenswitches_Click sets
                     // a boolean false.
                     d.SetPropertyValue("Value","True");

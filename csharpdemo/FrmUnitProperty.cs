@@ -32,7 +32,7 @@ namespace csharpdemo
  
             
             // 在脚本中设置线的样式
-            ((vg.IUnit)unit).Execute("Stroke = '#0000FF'; SetPropertyValue( 'Stroke-Width','8' ); SetPropertyValue( 'Stroke-DashArray', '6,3' ); SetPropertyValue( 'Marker-End', 'marker1' )");
+            unit.Execute("Stroke = '#0000FF'; SetPropertyValue( 'Stroke-Width','8' ); SetPropertyValue( 'Stroke-DashArray', '6,3' ); SetPropertyValue( 'Marker-End', 'marker1' )");
         }
 
         /// <summary>
@@ -45,7 +45,7 @@ namespace csharpdemo
             vg.Unit unit = vg1.vg.ActiveSheet.get_Units(0);
             
             // 在脚本中修改path的点
-            ((vg.IUnit)unit).Execute("PointCount=4; x[1]=-300; Y[1]=-150; x[2]=-200; Y[2]=-250; Refresh()");
+            unit.Execute("PointCount=4; x[1]=-300; Y[1]=-150; x[2]=-200; Y[2]=-250; Refresh()");
         }
 
         private void btnSetFont_Click(object sender, EventArgs e)
@@ -54,7 +54,7 @@ namespace csharpdemo
             vg.Unit unit = vg1.vg.ActiveSheet.UnitByName("text1");
 
             // 在脚本中设置字体属性
-            ((vg.IUnit)unit).Execute("Text = 'Wellcom to use Visual Graph!'; FontName = 'Times new Roman'; FontSize = 24; FontStyle = 1;");
+            unit.Execute("Text = 'Wellcom to use Visual Graph!'; FontName = 'Times new Roman'; FontSize = 24; FontStyle = 1;");
         }
 
         /// <summary>
@@ -67,7 +67,7 @@ namespace csharpdemo
             vg.Unit unit = vg1.vg.ActiveSheet.UnitByName("circle1");
             
             // 在脚本中设置Fill属性
-            ((vg.IUnit)unit).Execute("Fill='#0000FF'");
+            unit.Execute("Fill='#0000FF'");
         }
 
         private void btnSetPattern19_Click(object sender, EventArgs e)
@@ -76,7 +76,7 @@ namespace csharpdemo
             vg.Unit unit = vg1.vg.ActiveSheet.UnitByName("circle1");
             
             // 在脚本中设置Fill属性
-            ((vg.IUnit)unit).Execute("Fill='Pattern:pattern5'");
+            unit.Execute("Fill='Pattern:pattern5'");
         }
 
         /// <summary>
@@ -89,7 +89,7 @@ namespace csharpdemo
             vg.Unit unit = vg1.vg.ActiveSheet.UnitByName("circle1");
             
             // 在脚本中设置Fill属性
-            ((vg.IUnit)unit).Execute("Fill='gradient:linear;x1:0;y1:0.5;x2:1;y2:0.5;offsets:0,1;colors:#808080,#FFFFFF'");
+            unit.Execute("Fill='gradient:linear;x1:0;y1:0.5;x2:1;y2:0.5;offsets:0,1;colors:#808080,#FFFFFF'");
         }
 
         private void btnSetPattern254_Click(object sender, EventArgs e)
@@ -143,23 +143,17 @@ namespace csharpdemo
         private void btnChangeAngle2_Click(object sender, EventArgs e)
         {
             // 得到设置样式的unit
-            double angle;
             vg.Unit unit = vg1.vg.ActiveSheet.UnitByName("element1");
 
-            angle = unit.Angle;
-            angle = angle + 15;
-            unit.Angle = angle;
+            unit.Angle = unit.Angle + 15;
         }
 
         private void btnChangeAngle3_Click(object sender, EventArgs e)
         {
             vg.Sheet sheet;
-            double angle;
 
             sheet = vg1.vg.ActiveSheet;
-            angle = sheet.Angle;
-            angle += 15;
-            sheet.Angle = angle;
+            sheet.Angle = sheet.Angle + 15;
         }
 
         private void btnLineparent_Click(object sender, EventArgs e)
@@ -171,7 +165,7 @@ namespace csharpdemo
             subUnit = unit.UnitByName("line1");
             // line1 sits inside element1, so its Parent is cast to IUnit. element1's Parent is
             // cast to ISheet instead.
-            MessageBox.Show("Parent of the arrow line is : " + ((vg.IUnit)subUnit.Parent).Name); ;
+            MessageBox.Show("Parent of the arrow line is : " + ((vg.IUnit)subUnit.Parent).Name);
         }
 
         private void btnElementparent_Click(object sender, EventArgs e)
