@@ -61,18 +61,22 @@ namespace csharpdemo.Tests
         }
 
         [Fact]
-        public void CoordinateUpAndDownTurnTheYAxis()
+        public void ZoomAndMoveChangeWhereTheMousePoints()
         {
-            using (SampleWindow w = new SampleWindow("UseDocumentcoordinate"))
+            using (SampleWindow w = new SampleWindow("ZoomAndTranslationDocument"))
             {
-                SampleWindow.MouseClick(w.Vg(), 150, 90);
-                Assert.Equal("rect1", w.Vg().vg.Selection.get_Units(0).Name);
-                w.Click("button2");
-                SampleWindow.MouseClick(w.Vg(), 150, 90);
-                Assert.Equal(0, w.Vg().vg.Selection.UnitCount);
-                w.Click("button1");
-                SampleWindow.MouseClick(w.Vg(), 150, 90);
-                Assert.Equal("rect1", w.Vg().vg.Selection.get_Units(0).Name);
+                double x = 0, y = 0;
+                w.Vg().OnMouseMove += (s, e) => { x = e.x; y = e.y; };
+                w.Click("btnZoomIn");
+                SampleWindow.Mouse(w.Vg(), "OnMouseMove", 100, 100);
+                Assert.Equal(new[] { 80.0, 80.0 }, new[] { x, y });
+                w.Click("btnZoomOut");
+                w.Click("btnMove");
+                SampleWindow.Mouse(w.Vg(), "OnMouseMove", 100, 100);
+                Assert.Equal(new[] { 150.0, 150.0 }, new[] { x, y });
+                w.Click("btnZoomFit");
+                SampleWindow.Mouse(w.Vg(), "OnMouseMove", 0, 0);
+                Assert.Equal(new[] { 30.0, 50.0 }, new[] { x, y });
             }
         }
     }

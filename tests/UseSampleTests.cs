@@ -10,7 +10,7 @@ using Xunit;
 
 namespace csharpdemo.Tests
 {
-    public class MoreSampleTests
+    public class UseSampleTests
     {
         private static IEnumerable<Control> All(Control parent)
         {

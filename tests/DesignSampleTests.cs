@@ -5,7 +5,7 @@ using Xunit;
 
 namespace csharpdemo.Tests
 {
-    public class MissingSampleTests
+    public class DesignSampleTests
     {
         [Fact]
         public void DesignModeSelectsTheClickedUnit()
@@ -74,22 +74,18 @@ namespace csharpdemo.Tests
         }
 
         [Fact]
-        public void ZoomAndMoveChangeWhereTheMousePoints()
+        public void CoordinateUpAndDownTurnTheYAxis()
         {
-            using (SampleWindow w = new SampleWindow("ZoomAndTranslationDocument"))
+            using (SampleWindow w = new SampleWindow("UseDocumentcoordinate"))
             {
-                double x = 0, y = 0;
-                w.Vg().OnMouseMove += (s, e) => { x = e.x; y = e.y; };
-                w.Click("btnZoomIn");
-                SampleWindow.Mouse(w.Vg(), "OnMouseMove", 100, 100);
-                Assert.Equal(new[] { 80.0, 80.0 }, new[] { x, y });
-                w.Click("btnZoomOut");
-                w.Click("btnMove");
-                SampleWindow.Mouse(w.Vg(), "OnMouseMove", 100, 100);
-                Assert.Equal(new[] { 150.0, 150.0 }, new[] { x, y });
-                w.Click("btnZoomFit");
-                SampleWindow.Mouse(w.Vg(), "OnMouseMove", 0, 0);
-                Assert.Equal(new[] { 30.0, 50.0 }, new[] { x, y });
+                SampleWindow.MouseClick(w.Vg(), 150, 90);
+                Assert.Equal("rect1", w.Vg().vg.Selection.get_Units(0).Name);
+                w.Click("button2");
+                SampleWindow.MouseClick(w.Vg(), 150, 90);
+                Assert.Equal(0, w.Vg().vg.Selection.UnitCount);
+                w.Click("button1");
+                SampleWindow.MouseClick(w.Vg(), 150, 90);
+                Assert.Equal("rect1", w.Vg().vg.Selection.get_Units(0).Name);
             }
         }
     }
