@@ -1315,16 +1315,15 @@ namespace vg
 
         public void Dispose()
         {
-            // Teardown is left to Finalize. SuppressFinalize then keeps the garbage collector from
-            // running the finalizer again for this object.
-            Finalize();
+            // Teardown unadvises every listed sink helper and releases the connection point.
+            Teardown();
             System.GC.SuppressFinalize(this);
         }
 
         /// <summary>
         /// Unadvises every listed sink helper by its cookie and releases the connection point.
         /// </summary>
-        private void Finalize()
+        private void Teardown()
         {
             bool success = false;
             try
